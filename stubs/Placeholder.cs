@@ -1,0 +1,1 @@
+namespace Il2CppInterop.Runtime { public static class Placeholder {} }
