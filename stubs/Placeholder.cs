@@ -1,1 +1,0 @@
-namespace Il2CppInterop.Runtime { public static class Placeholder {} }
