@@ -12,6 +12,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
     }
 
     public class ValueType : Object
