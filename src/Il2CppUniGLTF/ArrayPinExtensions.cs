@@ -1,5 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppUniGLTF
@@ -13,6 +14,18 @@ namespace Il2CppUniGLTF
 		private static readonly nint NativeMethodInfoPtr_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0;
 
 		private static readonly nint NativeMethodInfoPtr_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0;
+
+		private static readonly nint NativeClassPtr;
+
+		static ArrayPinExtensions()
+		{
+			// No metadata token is known for these, so their generic definitions are found by name and
+			// signature; the per-T stores below close them over T.
+			NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniGLTF", "ArrayPinExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FromBytes", "System.Int32", "System.ArraySegment<System.Byte>", "T[]");
+			NativeMethodInfoPtr_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToBytes", "System.Int32", "T[]", "System.ArraySegment<System.Byte>");
+		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 595704, XrefRangeEnd = 595709, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -51,12 +64,18 @@ namespace Il2CppUniGLTF
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0<T>
 		{
-			internal static nint Pointer;
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0<T>
 		{
-			internal static nint Pointer;
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			{
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
 		}
 	}
 }

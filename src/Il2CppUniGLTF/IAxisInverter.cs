@@ -34,5 +34,32 @@ namespace Il2CppUniGLTF
 		public IAxisInverter(nint pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>
+		/// Calls the implementation of the object's own class: the interface method is resolved
+		/// against it first. The value goes in as a pointer to it, and the boxed result is unboxed.
+		/// </summary>
+		public unsafe UnityEngine.Vector3 InvertVector3(UnityEngine.Vector3 src)
+		{
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&src);
+			nint exception;
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InvertVector3_Public_Abstract_Virtual_New_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		/// <summary>
+		/// Same call pattern as InvertVector3, for a rotation.
+		/// </summary>
+		public unsafe UnityEngine.Quaternion InvertQuaternion(UnityEngine.Quaternion src)
+		{
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&src);
+			nint exception;
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InvertQuaternion_Public_Abstract_Virtual_New_Quaternion_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 }

@@ -17,6 +17,17 @@ public static class MaterialImporterParamExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_EnumerateSubAssetKeyValue_Public_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_MaterialDescriptor_0;
 
+	private static readonly IntPtr NativeClassPtr;
+
+	static MaterialImporterParamExtensions()
+	{
+		// No metadata token is known for EnumerateSubAssetKeyValue, so it is found by name and
+		// signature.
+		NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniGLTF", "MaterialImporterParamExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_EnumerateSubAssetKeyValue_Public_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_MaterialDescriptor_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "EnumerateSubAssetKeyValue", "System.Collections.Generic.IEnumerable<System.ValueTuple<VRMShaders.SubAssetKey,VRMShaders.TextureDescriptor>>", "VRMShaders.MaterialDescriptor");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600313, XrefRangeEnd = 600319, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>> EnumerateSubAssetKeyValue(this Il2CppVRMShaders.MaterialDescriptor matDesc)
@@ -268,6 +279,30 @@ public static class MaterialImporterParamExtensions
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = num;
 			return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+		}
+
+		/// <summary>
+		/// Found under the outer class, whose static constructor binds it first; members by name and
+		/// signature, as no metadata token is known.
+		/// </summary>
+		static _EnumerateSubAssetKeyValue_d__0()
+		{
+			Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<EnumerateSubAssetKeyValue>d__0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr_matDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "matDesc");
+			NativeFieldInfoPtr___3__matDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "<>3__matDesc");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, "<>7__wrap1");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ValueTuple_2_SubAssetKey_TextureDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.ValueTuple<VRMShaders.SubAssetKey,VRMShaders.TextureDescriptor>>.get_Current", "System.ValueTuple<VRMShaders.SubAssetKey,VRMShaders.TextureDescriptor>");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ValueTuple_2_SubAssetKey_TextureDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.ValueTuple<VRMShaders.SubAssetKey,VRMShaders.TextureDescriptor>>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.ValueTuple<VRMShaders.SubAssetKey,VRMShaders.TextureDescriptor>>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_EnumerateSubAssetKeyValue_d__0>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
 		}
 
 		/// <summary>

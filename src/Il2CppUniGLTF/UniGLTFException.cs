@@ -42,6 +42,22 @@ namespace Il2CppUniGLTF
         }
 
         /// <summary>
+        /// Runs the native (string, object[]) constructor; the params constructor packs its arguments
+        /// and comes here.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe UniGLTFException(string fmt, Il2CppReferenceArray<Il2CppSystem.Object> args)
+          : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniGLTFException>.NativeClassPtr))
+        {
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = IL2CPP.ManagedStringToIl2Cpp(fmt);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, objectPointer, (void**)arguments, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>
         /// Wraps an existing native object without running any native constructor. Derived wrappers
         /// chain to it.
         /// </summary>

@@ -31,6 +31,23 @@ public static class FormatterExtensions
 
     private static readonly nint NativeMethodInfoPtr_GetMethod_Private_Static_MethodInfo_Expression_1_Func_1_T_0;
 
+    private static readonly nint NativeClassPtr;
+
+    /// <summary>
+    /// Binds the class and the methods the wrappers below call, by name and signature as no metadata
+    /// token is known. The Value overloads for enumerables and vectors have no wrapper and stay
+    /// unbound.
+    /// </summary>
+    static FormatterExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "FormatterExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_GetStoreBytes_Public_Static_ArraySegment_1_Byte_IFormatter_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetStoreBytes", "System.ArraySegment<System.Byte>", "UniJSON.IFormatter");
+        NativeMethodInfoPtr_Key_Public_Static_Void_IFormatter_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Key", "System.Void", "UniJSON.IFormatter", "System.String");
+        NativeMethodInfoPtr_Value_Public_Static_Void_IFormatter_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Value", "System.Void", "UniJSON.IFormatter", "System.Byte[]");
+        NativeMethodInfoPtr_GetMethod_Private_Static_MethodInfo_Expression_1_Func_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetMethod", "System.Reflection.MethodInfo", "System.Linq.Expressions.Expression<System.Func<T>>");
+    }
+
     [CallerCount(10)]
     [CachedScanResults(RefRangeStart = 577801, RefRangeEnd = 577811, XrefRangeStart = 577795, XrefRangeEnd = 577801, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe static Il2CppSystem.ArraySegment<byte> GetStoreBytes(this IFormatter formatter)
@@ -91,10 +108,14 @@ public static class FormatterExtensions
     }
 
     /// <summary>
-    /// Each type argument T gets its own static Pointer slot.
+    /// Each type argument T gets its own static Pointer slot, holding GetMethod closed over T; T's
+    /// class pointer must be known when it is first read.
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetMethod_Private_Static_MethodInfo_Expression_1_Func_1_T_0<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetMethod_Private_Static_MethodInfo_Expression_1_Func_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+        }))));
     }
 }

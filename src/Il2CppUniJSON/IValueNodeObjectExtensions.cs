@@ -31,6 +31,26 @@ public static class IValueNodeObjectExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_KeyOf_Public_Static_Utf8String_JsonNode_JsonNode_0;
 
+    private static readonly IntPtr NativeClassPtr;
+
+    /// <summary>
+    /// Binds the class and the methods the wrappers below call. No metadata token is known for them,
+    /// so each is found by name and signature; the TryGet overloads have no wrapper and stay unbound.
+    /// </summary>
+    static IValueNodeObjectExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "IValueNodeObjectExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_ObjectItems_Public_Static_IEnumerable_1_KeyValuePair_2_JsonNode_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ObjectItems", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>>", "UniJSON.JsonNode");
+        NativeMethodInfoPtr_GetObjectCount_Public_Static_Int32_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetObjectCount", "System.Int32", "UniJSON.JsonNode");
+        NativeMethodInfoPtr_GetObjectValueOrDefault_Public_Static_String_JsonNode_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetObjectValueOrDefault", "System.String", "UniJSON.JsonNode", "System.String", "System.String");
+        NativeMethodInfoPtr_GetObjectItem_Public_Static_JsonNode_JsonNode_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetObjectItem", "UniJSON.JsonNode", "UniJSON.JsonNode", "System.String");
+        NativeMethodInfoPtr_GetObjectItem_Public_Static_JsonNode_JsonNode_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetObjectItem", "UniJSON.JsonNode", "UniJSON.JsonNode", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ContainsKey_Public_Static_Boolean_JsonNode_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ContainsKey", "System.Boolean", "UniJSON.JsonNode", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ContainsKey_Public_Static_Boolean_JsonNode_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ContainsKey", "System.Boolean", "UniJSON.JsonNode", "System.String");
+        NativeMethodInfoPtr_KeyOf_Public_Static_Utf8String_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "KeyOf", "UniJSON.Utf8String", "UniJSON.JsonNode", "UniJSON.JsonNode");
+    }
+
     [CallerCount(287)]
     [CachedScanResults(RefRangeStart = 585530, RefRangeEnd = 585817, XrefRangeStart = 585524, XrefRangeEnd = 585530, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe Il2CppCollections.IEnumerable<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>> ObjectItems(
@@ -383,6 +403,29 @@ public static class IValueNodeObjectExtensions
         }
 
         /// <summary>
+        /// Found under the outer class, whose static constructor binds it first; members by name and
+        /// signature, as no metadata token is known.
+        /// </summary>
+        static _ObjectItems_d__0()
+        {
+            Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<ObjectItems>d__0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "self");
+            NativeFieldInfoPtr___3__self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "<>3__self");
+            NativeFieldInfoPtr__it_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, "<it>5__2");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_KeyValuePair_2_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>>.get_Current", "System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ObjectItems_d__0>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
+
+        /// <summary>
         /// Wraps an existing native object; no native constructor runs here.
         /// </summary>
         public _ObjectItems_d__0(IntPtr pointer) : base(pointer)
@@ -458,6 +501,15 @@ public static class IValueNodeObjectExtensions
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // True when the predicate matches the given pair.
             return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+        }
+
+        static __c__DisplayClass5_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass5_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+            NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "key");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ContainsKey_b__0_Internal_Boolean_KeyValuePair_2_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<ContainsKey>b__0", "System.Boolean", "System.Collections.Generic.KeyValuePair<UniJSON.JsonNode,UniJSON.JsonNode>");
         }
 
         public __c__DisplayClass5_0(IntPtr pointer) : base(pointer)

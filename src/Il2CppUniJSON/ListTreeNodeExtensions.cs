@@ -29,6 +29,39 @@ namespace Il2CppUniJSON
         private static readonly IntPtr NativeMethodInfoPtr_GetDouble_Public_Static_Double_JsonNode_0;
         private static readonly IntPtr NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_JsonNode_JsonNode_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// Binds the class and the methods the wrappers below call. No metadata token is known for
+        /// them, so each is found by name and signature.
+        /// </summary>
+        static ListTreeNodeExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "ListTreeNodeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_IsNull_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNull", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsBoolean_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsBoolean", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsString_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsString", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsInteger_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsInteger", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsFloat_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsFloat", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsArray_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsArray", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_IsMap_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsMap", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetBoolean_Public_Static_Boolean_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetBoolean", "System.Boolean", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetString_Public_Static_String_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetString", "System.String", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetUtf8String_Public_Static_Utf8String_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUtf8String", "UniJSON.Utf8String", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetSByte_Public_Static_SByte_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetSByte", "System.SByte", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetInt16_Public_Static_Int16_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetInt16", "System.Int16", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetInt32_Public_Static_Int32_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetInt32", "System.Int32", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetInt64_Public_Static_Int64_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetInt64", "System.Int64", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetByte_Public_Static_Byte_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetByte", "System.Byte", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetUInt16_Public_Static_UInt16_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUInt16", "System.UInt16", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetUInt32_Public_Static_UInt32_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUInt32", "System.UInt32", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetUInt64_Public_Static_UInt64_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUInt64", "System.UInt64", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetSingle_Public_Static_Single_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetSingle", "System.Single", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_GetDouble_Public_Static_Double_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetDouble", "System.Double", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Traverse", "System.Collections.Generic.IEnumerable<UniJSON.JsonNode>", "UniJSON.JsonNode");
+        }
+
         /// <summary>
         /// Shared call path for every extension below. It takes one node, calls the native method,
         /// and returns the native result pointer. Value results come back boxed, so each caller
@@ -263,6 +296,35 @@ namespace Il2CppUniJSON
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UniJSON_JsonNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JsonNode_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            /// <summary>
+            /// The nested class is found under the outer class, whose static constructor binds it
+            /// first. Members are found by name and signature, as no metadata token is known.
+            /// </summary>
+            static _Traverse_d__20()
+            {
+                Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<Traverse>d__20");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "self");
+                NativeFieldInfoPtr___3__self = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>3__self");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>7__wrap1");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>7__wrap2");
+                NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, "<>7__wrap3");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+                NativeMethodInfoPtr___m__Finally3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "<>m__Finally3", "System.Void");
+                NativeMethodInfoPtr___m__Finally4_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "<>m__Finally4", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UniJSON_JsonNode__get_Current_Private_Virtual_Final_New_get_JsonNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<UniJSON.JsonNode>.get_Current", "UniJSON.JsonNode");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UniJSON_JsonNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JsonNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<UniJSON.JsonNode>.GetEnumerator", "System.Collections.Generic.IEnumerator<UniJSON.JsonNode>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Traverse_d__20>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
 
             public _Traverse_d__20(IntPtr pointer) : base(pointer)
             {

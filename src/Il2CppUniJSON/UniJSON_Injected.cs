@@ -140,6 +140,17 @@ public static class StringExtensions
     private static readonly IntPtr NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_Il2CppStructArray_1_Byte_0;
     private static readonly IntPtr NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_ArraySegment_1_Byte_0;
 
+    static StringExtensions()
+    {
+        // No metadata token is known for these overloads, so each is found by name and signature.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "StringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ParseAsJson", "UniJSON.JsonNode", "System.String");
+        NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_Utf8String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ParseAsJson", "UniJSON.JsonNode", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ParseAsJson", "UniJSON.JsonNode", "System.Byte[]");
+        NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ParseAsJson", "UniJSON.JsonNode", "System.ArraySegment<System.Byte>");
+    }
+
     public static unsafe JsonNode ParseAsJson(this string json)
     {
         // There is one slot per native parameter, and it only needs to live for the duration of
@@ -195,6 +206,15 @@ public static class TypeExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetIsGenericList_Public_Static_Boolean_Type_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetIsGenericDictionary_Public_Static_Boolean_Type_0;
+
+    static TypeExtensions()
+    {
+        // No metadata token is known for these, so each is found by name and signature.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "TypeExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_GetIsGenericList_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetIsGenericList", "System.Boolean", "System.Type");
+        NativeMethodInfoPtr_GetIsGenericDictionary_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetIsGenericDictionary", "System.Boolean", "System.Type");
+    }
 
     public static unsafe bool GetIsGenericList(this Il2CppSystem.Type t)
     {

@@ -34,6 +34,31 @@ public static class Utf8StringExtensions
     private static readonly nint NativeMethodInfoPtr_ToSingle_Public_Static_Single_Utf8String_0;
     private static readonly nint NativeMethodInfoPtr_ToDouble_Public_Static_Double_Utf8String_0;
     private static readonly nint NativeMethodInfoPtr_GetLine_Public_Static_Utf8String_Utf8String_0;
+
+    private static readonly nint NativeClassPtr;
+
+    /// <summary>
+    /// Binds the class and the methods the wrappers below call, by name and signature as no metadata
+    /// token is known. TrySearchByte, TrySearchAscii and Split have no wrapper and stay unbound.
+    /// </summary>
+    static Utf8StringExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "Utf8StringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_WriteTo_Public_Static_Void_Utf8String_Stream_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WriteTo", "System.Void", "UniJSON.Utf8String", "System.IO.Stream");
+        NativeMethodInfoPtr_GetFirst_Public_Static_Utf8Iterator_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetFirst", "UniJSON.Utf8Iterator", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToSByte_Public_Static_SByte_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToSByte", "System.SByte", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToInt16_Public_Static_Int16_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToInt16", "System.Int16", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToInt32_Public_Static_Int32_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToInt32", "System.Int32", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToInt64_Public_Static_Int64_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToInt64", "System.Int64", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToByte_Public_Static_Byte_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToByte", "System.Byte", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToUInt16_Public_Static_UInt16_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToUInt16", "System.UInt16", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToUInt32_Public_Static_UInt32_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToUInt32", "System.UInt32", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToUInt64_Public_Static_UInt64_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToUInt64", "System.UInt64", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToSingle_Public_Static_Single_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToSingle", "System.Single", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_ToDouble_Public_Static_Double_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToDouble", "System.Double", "UniJSON.Utf8String");
+        NativeMethodInfoPtr_GetLine_Public_Static_Utf8String_Utf8String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLine", "UniJSON.Utf8String", "UniJSON.Utf8String");
+    }
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586705, XrefRangeEnd = 586711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void WriteTo(this Utf8String src, Il2CppSystem.IO.Stream dst)
@@ -376,6 +401,31 @@ public static class Utf8StringExtensions
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// Found under the outer class, whose static constructor binds it first; members by name and
+        /// signature, as no metadata token is known.
+        /// </summary>
+        static _Split_d__4()
+        {
+            Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<Split>d__4");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_src = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "src");
+            NativeFieldInfoPtr___3__src = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<>3__src");
+            NativeFieldInfoPtr_delimiter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "delimiter");
+            NativeFieldInfoPtr___3__delimiter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<>3__delimiter");
+            NativeFieldInfoPtr__p_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, "<p>5__2");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UniJSON_Utf8String__get_Current_Private_Virtual_Final_New_get_Utf8String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<UniJSON.Utf8String>.get_Current", "UniJSON.Utf8String");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UniJSON_Utf8String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Utf8String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<UniJSON.Utf8String>.GetEnumerator", "System.Collections.Generic.IEnumerator<UniJSON.Utf8String>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Split_d__4>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
         }
 
         /// <summary>

@@ -20,6 +20,15 @@ namespace Il2CppUniJSON
     public static class Utf8StringSplitterExtensions
     {
         private static readonly nint NativeMethodInfoPtr_SplitInteger_Public_Static_Utf8String_Utf8String_0;
+
+        static Utf8StringSplitterExtensions()
+        {
+            // No metadata token is known for SplitInteger, so it is found by name and signature.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniJSON", "Utf8StringSplitterExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_SplitInteger_Public_Static_Utf8String_Utf8String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SplitInteger", "UniJSON.Utf8String", "UniJSON.Utf8String");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586961, XrefRangeEnd = 586995, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static Utf8String SplitInteger(this Utf8String src)
