@@ -212,11 +212,18 @@ namespace UniJSON
         {
             get
             {
-                // Each entry occupies two slots in the flat list, so the previous sibling starts
-                // (ValueCount + 1) * 2 slots back. The child count is taken from this node's own
-                // value rather than the sibling's, so the step is only right when the sibling
-                // holds no children.
-                return new JsonNode(m_Values, ValueIndex - ((Value.ValueCount + 1) << 1));
+                // Siblings are the children of the same parent, so this walks the parent's children
+                // up to this node. A node outside them (the root, an Object member's value) has none.
+                var prev = default(JsonNode);
+                foreach (var x in Parent.Children)
+                {
+                    if (x.ValueIndex == ValueIndex)
+                    {
+                        return prev;
+                    }
+                    prev = x;
+                }
+                return default(JsonNode);
             }
         }
 
@@ -347,33 +354,28 @@ namespace UniJSON
         {
             get
             {
-                // This walks forward from the next entry, counting open children until the count
-                // reaches zero. Containers add their ValueCount, and every entry consumes one. The
-                // scan assumes the list holds entries beyond this node and reads past its end if
-                // it does not.
-                var index = ValueIndex + 2;
-                var count = 1;
-
-                while (count > 0)
+                // Parents come before their children, so this walks back to the nearest Array or
+                // Object whose entries reach past this node. The root has none and gets an invalid
+                // node.
+                for (var index = ValueIndex - 2; index >= 0; index -= 2)
                 {
                     var type = m_Values[index].ValueType;
                     switch (type)
                     {
                         case ValueNodeType.Array:
                         case ValueNodeType.Object:
-                            count += m_Values[index].ValueCount;
+                            if (EndIndex(index) > ValueIndex)
+                            {
+                                return new JsonNode(m_Values, index);
+                            }
                             break;
 
                         default:
                             break;
                     }
-                    count -= 1;
-                    index += 2;
                 }
 
-                // The loop leaves index two slots past the last entry it consumed, so subtracting
-                // 2 lands back on that entry.
-                return new JsonNode(m_Values, index - 2);
+                return default(JsonNode);
             }
         }
 
@@ -395,12 +397,12 @@ namespace UniJSON
         public JsonNode AddValue(JsonValue value)
         {
             m_Values.Add(value);
-            var valueIndex = ValueIndex;
+            var valueIndex = m_Values.Count - 1;
             IncrementChildCount();
             m_Values.Add(JsonValue.Null);
 
-            // The returned node wraps the parent's own index, captured before the append, and not
-            // the index of the appended value.
+            // The returned node is the appended value, so values added through it become its
+            // children.
             return new JsonNode(m_Values, valueIndex);
         }
 

@@ -71,8 +71,8 @@ namespace UniJSON
             int i = 0;
             foreach (var x in src)
             {
-                // Each char below 256 is stored as one byte.
-                if (x >= 256)
+                // Only ASCII chars (below 128) are taken, so each byte is the same as in UTF-8.
+                if (x >= 128)
                 {
                     throw new Exception("is not ascii");
                 }
