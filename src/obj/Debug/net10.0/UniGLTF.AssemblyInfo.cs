@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("UniGLTF")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+d7395c9fa3be3de6f994248100b563dd2a2f46a7")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+c6ee3c1db0067524ddd65051824930387a547a6a")]
 [assembly: System.Reflection.AssemblyProductAttribute("UniGLTF")]
 [assembly: System.Reflection.AssemblyTitleAttribute("UniGLTF")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
