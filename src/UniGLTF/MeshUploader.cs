@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using UnityEngine;
 using VRMShaders;
+using BlendShape = Il2CppUniGLTF.BlendShape;
 
 namespace UniGLTF
 {
@@ -31,15 +32,11 @@ namespace UniGLTF
 
             mesh.SetVertices(data.VertexBuffer.Positions.ToArray());
 
-            // Normals are set only when their count matches the vertex count; otherwise they are
-            // recomputed from the triangles already set.
-            if (data.VertexBuffer.HasNormal && data.Normals.Length == data.VertexBuffer.Count)
+            // Normals are set only when their count matches the vertex count; otherwise
+            // BuildMeshAndUploadAsync recomputes them once the triangles are set.
+            if (data.VertexBuffer.HasNormal && data.VertexBuffer.Normals.Length == data.VertexBuffer.Count)
             {
                 mesh.SetNormals(data.VertexBuffer.Normals.ToArray());
-            }
-            else
-            {
-                mesh.RecalculateNormals();
             }
 
             if (data.VertexBuffer.HasTangent)
@@ -169,6 +166,11 @@ namespace UniGLTF
             mesh.name = data.Name;
             MeshUploader.UploadMeshVertices(data, mesh);
             MeshUploader.UploadMeshIndices(data, mesh);
+            // Normals that were not uploaded are computed from the triangles, which are set only now.
+            if (mesh.normals.Length != mesh.vertexCount)
+            {
+                mesh.RecalculateNormals();
+            }
 
             // Material i belongs to submesh i; materialFromIndex is called once per submesh index.
             var result = new MeshWithMaterials

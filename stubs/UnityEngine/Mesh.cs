@@ -184,6 +184,27 @@ namespace UnityEngine
             return m_BlendShapes[shapeIndex].Name;
         }
 
+        public int GetBlendShapeFrameCount(int shapeIndex) => m_BlendShapes[shapeIndex].Frames.Count;
+
+        public float GetBlendShapeFrameWeight(int shapeIndex, int frameIndex) => m_BlendShapes[shapeIndex].Frames[frameIndex].Weight;
+
+        /// <summary>Copies a frame's deltas into the arrays given (each null or one entry per vertex); absent deltas read as zero.</summary>
+        public void GetBlendShapeFrameVertices(int shapeIndex, int frameIndex, Vector3[] deltaVertices, Vector3[] deltaNormals, Vector3[] deltaTangents)
+        {
+            var frame = m_BlendShapes[shapeIndex].Frames[frameIndex];
+            Read(frame.Vertices, deltaVertices);
+            Read(frame.Normals, deltaNormals);
+            Read(frame.Tangents, deltaTangents);
+
+            void Read(Vector3[] deltas, Vector3[] target)
+            {
+                if (target == null) return;
+                if (target.Length != m_Vertices.Length) throw new ArgumentException("Mesh.GetBlendShapeFrameVertices: the array size must match the vertex count");
+                if (deltas == null) Array.Clear(target);
+                else deltas.CopyTo(target, 0);
+            }
+        }
+
         public Bounds bounds { get; private set; }
 
         /// <summary>The axis-aligned box around all vertices; no vertices gives an empty box at the origin.</summary>

@@ -9,6 +9,9 @@ namespace VRMShaders
 {
     public interface IAwaitCaller
     {
+        /// <summary>Completes on the next frame, on the main thread.</summary>
+        Task NextFrame();
+
         Task Run(Action action);
 
         Task<T> Run<T>(Func<T> action);
@@ -17,6 +20,8 @@ namespace VRMShaders
     /// <summary>Runs the work on the calling thread, at once.</summary>
     public sealed class ImmediateCaller : IAwaitCaller
     {
+        public Task NextFrame() => Task.CompletedTask;
+
         public Task Run(Action action)
         {
             action();

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppVRMShaders;
+using VRMShaders;
 
 namespace Il2CppUniGLTF.MeshUtility
 {
