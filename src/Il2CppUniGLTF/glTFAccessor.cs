@@ -6,7 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppUniGLTF;
 
 /// <summary>
-/// Managed view of a native UniGLTF glTFAccessor; only its component type is read.
+/// Managed view of a native UniGLTF glTFAccessor: its buffer view, byte offset, element count and
+/// component type.
 /// </summary>
 [Serializable]
 public class glTFAccessor : Il2CppSystem.Object
@@ -33,9 +34,57 @@ public class glTFAccessor : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniGLTF.dll", "UniGLTF", "glTFAccessor");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr);
+        NativeFieldInfoPtr_bufferView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr, "bufferView");
+        NativeFieldInfoPtr_byteOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr, "byteOffset");
+        NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr, "count");
         NativeFieldInfoPtr_componentType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr, "componentType");
         // No metadata token is known for the constructor, so it is found by name and signature.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<glTFAccessor>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public unsafe int bufferView
+    {
+        get
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferView);
+            return *(int*)(intPtr);
+        }
+
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferView);
+            *(int*)(intPtr) = value;
+        }
+    }
+
+    public unsafe int byteOffset
+    {
+        get
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_byteOffset);
+            return *(int*)(intPtr);
+        }
+
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_byteOffset);
+            *(int*)(intPtr) = value;
+        }
+    }
+
+    public unsafe int count
+    {
+        get
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            return *(int*)(intPtr);
+        }
+
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count);
+            *(int*)(intPtr) = value;
+        }
     }
 
     /// <summary>
@@ -55,6 +104,12 @@ public class glTFAccessor : Il2CppSystem.Object
             *(glComponentType*)(intPtr) = value;
         }
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_bufferView;
+
+    private static readonly IntPtr NativeFieldInfoPtr_byteOffset;
+
+    private static readonly IntPtr NativeFieldInfoPtr_count;
 
     private static readonly IntPtr NativeFieldInfoPtr_componentType;
 

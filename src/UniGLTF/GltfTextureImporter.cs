@@ -3,6 +3,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using Unity.Collections;
 using UnityEngine;
+using VRMShaders;
+using Il2CppUniGLTF;
 
 namespace UniGLTF
 {
@@ -33,8 +35,8 @@ namespace UniGLTF
                 // y が上下逆になのであわせる
                 scale = new Vector2(textureTransform.scale[0], -textureTransform.scale[1]);
 
-                // The rotation value is converted with Deg2Rad, so this code treats it as degrees.
-                var radian = textureTransform.rotation * Mathf.Deg2Rad;
+                // glTF gives the rotation in radians.
+                var radian = textureTransform.rotation;
                 var sin = Mathf.Sin(radian);
                 var cos = Mathf.Cos(radian);
 

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System;
+using Il2CppUniGLTF;
 
 namespace UniGLTF
 {
