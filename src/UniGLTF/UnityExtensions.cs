@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using IAxisInverter = Il2CppUniGLTF.IAxisInverter;
 using UnityEngine;
 
 namespace UniGLTF

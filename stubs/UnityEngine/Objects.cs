@@ -364,17 +364,29 @@ namespace UnityEngine
 
     public class Texture2D : Object
     {
+        Color32[] m_Pixels;
+
         public Texture2D(IntPtr pointer) : base(pointer) { }
 
         public Texture2D(int width, int height)
         {
             this.width = width;
             this.height = height;
+            m_Pixels = new Color32[width * height];
         }
 
         public int width { get; }
 
         public int height { get; }
+
+        /// <summary>The pixels row by row from the bottom left, one per texel.</summary>
+        public Color32[] GetPixels32() => (Color32[])(m_Pixels ?? Array.Empty<Color32>()).Clone();
+
+        public void SetPixels32(Color32[] colors)
+        {
+            if (colors == null || colors.Length != width * height) throw new ArgumentException("Texture2D.SetPixels32: the array must hold width * height pixels");
+            m_Pixels = (Color32[])colors.Clone();
+        }
     }
 
     public class AnimationClip : Object
