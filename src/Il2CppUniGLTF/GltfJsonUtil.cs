@@ -33,7 +33,7 @@ public static partial class GltfJsonUtil
                 path.RemoveAt(path.Count - 1);
             }
         }
-        else if (node.IsObject())
+        else if (node.IsMap())
         {
             foreach (var (k, v) in node.ObjectItems())
             {
@@ -104,7 +104,7 @@ public static partial class GltfJsonUtil
 
         var f = new JsonFormatter();
         CopyJson(extensionsUsed.ToList(), f, parsed, 0);
-        var bytes = f.GetStoreBytes();
+        var bytes = f.Cast<IFormatter>().GetStoreBytes();
         // Decode only the stored segment, since the buffer behind it can be longer than the
         // written bytes.
         return Encoding.UTF8.GetString(bytes.Array, bytes.Offset, bytes.Count);

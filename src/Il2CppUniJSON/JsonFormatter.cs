@@ -109,6 +109,20 @@ namespace Il2CppUniJSON
         {
         }
 
+        /// <summary>
+        /// Allocates a native formatter and runs its native constructor, which sets up the store
+        /// and the indent of the written text.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe JsonFormatter(int indent = 2) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonFormatter>.NativeClassPtr))
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr) (&indent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public unsafe IStore Store
         {
             [CallerCount(11), CachedScanResults(RefRangeStart = 16728, RefRangeEnd = 16739, XrefRangeStart = 16728, XrefRangeEnd = 16739, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -274,6 +288,27 @@ namespace Il2CppUniJSON
         {
             IntPtr exception = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Null_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void BeginList(int n = 0)
+        {
+            IntPtr exception = IntPtr.Zero;
+            // The count is a value argument: the slot points at it.
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr) (&n);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginList_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe void BeginMap(int n = 0)
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr) (&n);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginMap_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

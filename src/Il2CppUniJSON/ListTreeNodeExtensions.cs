@@ -28,6 +28,7 @@ namespace Il2CppUniJSON
         private static readonly IntPtr NativeMethodInfoPtr_GetSingle_Public_Static_Single_JsonNode_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetDouble_Public_Static_Double_JsonNode_0;
         private static readonly IntPtr NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_JsonNode_JsonNode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ArrayItems_Public_Static_IEnumerable_1_JsonNode_JsonNode_0;
 
         private static readonly IntPtr NativeClassPtr;
 
@@ -60,6 +61,7 @@ namespace Il2CppUniJSON
             NativeMethodInfoPtr_GetSingle_Public_Static_Single_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetSingle", "System.Single", "UniJSON.JsonNode");
             NativeMethodInfoPtr_GetDouble_Public_Static_Double_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetDouble", "System.Double", "UniJSON.JsonNode");
             NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Traverse", "System.Collections.Generic.IEnumerable<UniJSON.JsonNode>", "UniJSON.JsonNode");
+            NativeMethodInfoPtr_ArrayItems_Public_Static_IEnumerable_1_JsonNode_JsonNode_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ArrayItems", "System.Collections.Generic.IEnumerable<UniJSON.JsonNode>", "UniJSON.JsonNode");
         }
 
         /// <summary>
@@ -264,6 +266,19 @@ namespace Il2CppUniJSON
             IntPtr result = InvokeWithNode(NativeMethodInfoPtr_Traverse_Public_Static_IEnumerable_1_JsonNode_JsonNode_0, self);
             // A zero result maps to null. Otherwise the pooled wrapper lets the same native object
             // come back as the same managed instance.
+            return result == IntPtr.Zero
+                ? null
+                : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<JsonNode>>(result);
+        }
+
+        /// <summary>
+        /// The items of an array node, in order. Bound by name and signature like the others, as no
+        /// metadata token is known for it.
+        /// </summary>
+        [CallerCount(0)]
+        public static Il2CppSystem.Collections.Generic.IEnumerable<JsonNode> ArrayItems(this JsonNode self)
+        {
+            IntPtr result = InvokeWithNode(NativeMethodInfoPtr_ArrayItems_Public_Static_IEnumerable_1_JsonNode_JsonNode_0, self);
             return result == IntPtr.Zero
                 ? null
                 : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<JsonNode>>(result);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Il2CppUniGLTF;
 using Il2CppUniJSON;
 
 namespace UniGLTF
@@ -21,14 +22,14 @@ namespace UniGLTF
             // enumeration, not when this method is called.
             foreach (var item in m_json.ObjectItems())
             {
-                yield return item;
+                yield return new KeyValuePair<JsonNode, JsonNode>(item.Key, item.Value);
             }
         }
 
         public override void Serialize(JsonFormatter f)
         {
             // Writes the stored node back as-is, so the block round-trips unchanged.
-            f.Node(m_json);
+            f.Value(m_json);
         }
     }
 }
