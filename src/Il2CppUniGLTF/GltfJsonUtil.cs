@@ -32,11 +32,18 @@ public static partial class GltfJsonUtil
                 // the next item; every yielded path depends on this balance.
                 path.RemoveAt(path.Count - 1);
             }
+            if (i == 0)
+            {
+                // An empty array is a leaf itself.
+                yield return path.ToArray();
+            }
         }
         else if (node.IsMap())
         {
+            var empty = true;
             foreach (var (k, v) in node.ObjectItems())
             {
+                empty = false;
                 path.Add(k.GetString());
                 foreach (var x in TraverseJsonPath(v, path))
                 {
@@ -44,11 +51,15 @@ public static partial class GltfJsonUtil
                 }
                 path.RemoveAt(path.Count - 1);
             }
+            if (empty)
+            {
+                // An empty object is a leaf itself, so an extension written as {} is still found.
+                yield return path.ToArray();
+            }
         }
         else
         {
-            // Copy the path, because the list keeps changing after this yield. An empty array or
-            // object adds no entry, so its path is never listed.
+            // Copy the path, because the list keeps changing after this yield.
             yield return path.ToArray();
         }
     }

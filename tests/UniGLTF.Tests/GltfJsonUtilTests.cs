@@ -19,7 +19,7 @@ namespace UniGLTF.Tests
   ""extensionsUsed"": [ ""KHR_unused"" ],
   ""materials"": [ {
     ""name"": ""unlit"",
-    ""extensions"": { ""KHR_materials_unlit"": { ""extras"": { ""note"": ""n"" } } },
+    ""extensions"": { ""KHR_materials_unlit"": {} },
     ""pbrMetallicRoughness"": { ""baseColorTexture"": { ""index"": 0,
       ""extensions"": { ""KHR_texture_transform"": { ""offset"": [ 0, 0.50 ], ""scale"": [ 1e2, 1 ] } } } }
   } ],
@@ -51,7 +51,7 @@ namespace UniGLTF.Tests
         {
             var parsed = Il2CppJson.JsonParser.Parse(@"{ ""a"": [ 1, { ""b"": ""x"" } ], ""c"": true, ""empty"": {} }");
             var paths = GltfJsonUtil.TraverseJsonPath(parsed, new List<object>()).Select(p => string.Join("/", p)).ToArray();
-            Assert.Equal(new[] { "a/0", "a/1/b", "c" }, paths);
+            Assert.Equal(new[] { "a/0", "a/1/b", "c", "empty" }, paths);
             Assert.IsType<int>(GltfJsonUtil.TraverseJsonPath(parsed, new List<object>()).First()[1]);
 
             Assert.Throws<Il2CppException>(() => GltfJsonUtil.FindUsedExtensionsAndUpdateJson("{ \"a\": "));
