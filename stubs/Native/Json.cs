@@ -1,7 +1,7 @@
 // Native bodies for the UniJSON proxies (native classes in UniJSON), the members that
 // GltfJsonUtil.FindUsedExtensionsAndUpdateJson, TraverseJsonPath and glTFExtensionImport reach:
 // JsonParser.Parse(string); ListTreeNodeExtensions.IsArray, IsMap, GetString and ArrayItems;
-// IValueNodeObjectExtensions.ObjectItems; the JsonFormatter(int indent) constructor and its
+// IValueNodeObjectExtensions.ObjectItems; JsonNode.ToString; the JsonFormatter(int indent) constructor and its
 // BeginList, EndList, BeginMap, EndMap, Value(string) and Value(JsonNode); and
 // FormatterExtensions.Key(IFormatter, string) and GetStoreBytes(IFormatter).
 // Parsing and writing are handed to System.Text.Json. A parsed node travels as the value type
@@ -93,6 +93,18 @@ namespace Il2CppInterop.Runtime.Native
 
         [NativeMethod(Tree, "IsMap(UniJSON.JsonNode)System.Boolean")]
         static IntPtr IsMap(NativeCall call) => NativeCall.Box(Node(call, 0) is JsonObject);
+
+        /// <summary>The instance is the node's unboxed data, which starts with the id.</summary>
+        [NativeMethod("UniJSON.JsonNode", "ToString()System.String")]
+        static IntPtr NodeToString(NativeCall call)
+        {
+            JsonNode node;
+            lock (Lock)
+            {
+                node = Nodes[*(int*)call.Self];
+            }
+            return IL2CPP.ManagedStringToIl2Cpp(node?.ToJsonString() ?? "null");
+        }
 
         [NativeMethod(Tree, "GetString(UniJSON.JsonNode)System.String")]
         static IntPtr GetString(NativeCall call)

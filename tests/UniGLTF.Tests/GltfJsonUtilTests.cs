@@ -63,7 +63,7 @@ namespace UniGLTF.Tests
             var json = Il2CppJson.JsonParser.Parse(@"{ ""KHR_x"": { ""v"": [ 1, 2.5 ] }, ""name"": ""n"" }");
             var import = new glTFExtensionImport(json);
             Assert.Equal(new[] { "KHR_x", "name" }, import.ObjectItems().Select(kv => Il2CppJson.ListTreeNodeExtensions.GetString(kv.Key)));
-            Assert.StartsWith("extension: ", import.ToString());
+            Assert.Equal(@"extension: {""KHR_x"":{""v"":[1,2.5]},""name"":""n""}", import.ToString());
 
             var f = new Il2CppJson.JsonFormatter(0);
             import.Serialize(f);
