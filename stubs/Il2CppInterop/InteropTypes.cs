@@ -27,8 +27,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
         }
 
         public T Cast<T>() where T : Il2CppObjectBase => this as T ?? Il2CppObjectPool.Get<T>(Pointer);
-
-        public T TryCast<T>() where T : Il2CppObjectBase => this as T ?? IL2CPP.Registered(Pointer) as T;
     }
 }
 

@@ -35,8 +35,6 @@ namespace Il2CppInterop.Runtime
 
         public string String(int index) => IL2CPP.Il2CppStringToManaged((IntPtr)Args[index]);
 
-        public T This<T>() where T : InteropTypes.Il2CppObjectBase => Il2CppObjectPool.Get<T>(Self);
-
         /// <summary>A value-type result goes back boxed.</summary>
         public static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, &value);
     }

@@ -98,19 +98,7 @@ namespace Il2CppSystem.Collections.Generic
 
     public class Dictionary<TKey, TValue> : Object
     {
-        readonly System.Collections.Generic.Dictionary<TKey, TValue> items = new();
-
         public Dictionary(IntPtr pointer) : base(pointer) { }
-
-        public Dictionary() { }
-
-        public int Count => items.Count;
-
-        public TValue this[TKey key]
-        {
-            get => items[key];
-            set => items[key] = value;
-        }
     }
 
     public class Stack<T> : Object
