@@ -24,7 +24,7 @@ public class GltfData : Il2CppSystem.Object
 
     public GltfData(glTF gltf, byte[] bin, IReadOnlyDictionary<string, byte[]> files = null)
     {
-        GLTF = gltf ?? throw new ArgumentNullException(nameof(gltf));
+        GLTF = gltf;
         m_bin = bin ?? Array.Empty<byte>();
         m_files = files;
     }
@@ -57,10 +57,6 @@ public class GltfData : Il2CppSystem.Object
         var size = System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
         var stride = view.byteStride > 0 ? view.byteStride : size;
         var bytes = ViewSpan(view);
-        if (accessor.count > 0 && accessor.byteOffset + (long)stride * (accessor.count - 1) + size > bytes.Length)
-        {
-            throw new ArgumentOutOfRangeException(nameof(accessorIndex), $"accessor {accessorIndex} reads past its buffer view");
-        }
         for (var i = 0; i < result.Length; i++)
         {
             result[i] = MemoryMarshal.Read<T>(bytes.Slice(accessor.byteOffset + stride * i, size));
@@ -84,10 +80,6 @@ public class GltfData : Il2CppSystem.Object
         {
             // data:[<mediatype>][;base64],<data>
             var comma = uri.IndexOf(',');
-            if (comma < 0)
-            {
-                throw new FormatException("data uri without ','");
-            }
             var header = uri.Substring(5, comma - 5);
             var payload = uri.Substring(comma + 1);
             var base64 = header.EndsWith(";base64", StringComparison.OrdinalIgnoreCase);

@@ -9,11 +9,11 @@ public static partial class GltfJsonUtil
 
     /// <summary>
     /// From a leaf path such as ["meshes", 0, "extensions", "KHR_x", "y"], the key that follows the
-    /// first "extensions" key.
+    /// last "extensions" key, so that an extension nested in another one is found too.
     /// </summary>
     static bool TryGetExtensionName(object[] path, out string name)
     {
-        for (var i = 0; i + 1 < path.Length; ++i)
+        for (var i = path.Length - 2; i >= 0; --i)
         {
             if (path[i] is string key && key == EXTENSIONS_KEY && path[i + 1] is string extension)
             {
@@ -50,14 +50,20 @@ public static partial class GltfJsonUtil
                 var key = k.GetString();
                 if (level == 0 && key == EXTENSION_USED_KEY)
                 {
-                    if (!written) WriteExtensionsUsed(extensionsUsed, f, formatter);
+                    if (!written)
+                    {
+                        WriteExtensionsUsed(extensionsUsed, f, formatter);
+                    }
                     written = true;
                     continue;
                 }
                 formatter.Key(key);
                 CopyJson(extensionsUsed, f, v, level + 1);
             }
-            if (level == 0 && !written) WriteExtensionsUsed(extensionsUsed, f, formatter);
+            if (level == 0 && !written)
+            {
+                WriteExtensionsUsed(extensionsUsed, f, formatter);
+            }
             f.EndMap();
         }
         else
@@ -69,7 +75,10 @@ public static partial class GltfJsonUtil
 
     static void WriteExtensionsUsed(List<string> extensionsUsed, JsonFormatter f, IFormatter formatter)
     {
-        if (extensionsUsed.Count == 0) return;
+        if (extensionsUsed.Count == 0)
+        {
+            return;
+        }
         formatter.Key(EXTENSION_USED_KEY);
         f.BeginList();
         foreach (var name in extensionsUsed)

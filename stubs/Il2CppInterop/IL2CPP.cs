@@ -198,8 +198,18 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)StaticStorage(field), value, StaticSize(field), StaticSize(field));
         }
 
+        /// <summary>
+        /// A field of a reference type is handed the object pointer itself and stores it; a value
+        /// type's data is copied from the address given.
+        /// </summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
+            var type = StaticType(field);
+            if (type != null && !type.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
+            {
+                *(IntPtr*)StaticStorage(field) = (IntPtr)value;
+                return;
+            }
             Buffer.MemoryCopy(value, (void*)StaticStorage(field), StaticSize(field), StaticSize(field));
         }
 
@@ -223,15 +233,21 @@ namespace Il2CppInterop.Runtime
         /// </summary>
         static int StaticSize(IntPtr field)
         {
+            var valueType = StaticType(field);
+            if (valueType == null || !valueType.IsValueType) return IntPtr.Size;
+            if (valueType.IsEnum) valueType = Enum.GetUnderlyingType(valueType);
+            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(valueType).Invoke(null, null);
+        }
+
+        /// <summary>The type of the proxy property that wraps a static field, or null where none is found.</summary>
+        static Type StaticType(IntPtr field)
+        {
             var info = Field(field);
             var type = Class(info.Class).ManagedType;
             var holder = type?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
                 .FirstOrDefault(f => f.FieldType == typeof(IntPtr) && f.Name.StartsWith("NativeFieldInfoPtr_") && (IntPtr)f.GetValue(null) == field);
             var property = holder == null ? null : type.GetProperty(holder.Name.Substring("NativeFieldInfoPtr_".Length), BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-            var valueType = property?.PropertyType;
-            if (valueType == null || !valueType.IsValueType) return IntPtr.Size;
-            if (valueType.IsEnum) valueType = Enum.GetUnderlyingType(valueType);
-            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(valueType).Invoke(null, null);
+            return property?.PropertyType;
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr val)

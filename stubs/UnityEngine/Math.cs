@@ -7,8 +7,6 @@ namespace UnityEngine
 {
     public static class Mathf
     {
-        public const float Deg2Rad = (float)(Math.PI / 180.0);
-
         public static float Abs(float f) => Math.Abs(f);
         public static float Sin(float f) => (float)Math.Sin(f);
         public static float Cos(float f) => (float)Math.Cos(f);

@@ -28,6 +28,9 @@ namespace UniGLTF.Tests
 
         const string WithoutExtensions = @"{ ""asset"": { ""version"": ""2.0"" }, ""extensionsUsed"": [ ""KHR_unused"" ], ""nodes"": [ { ""mesh"": 0 } ] }";
 
+        const string NestedExtensions = @"{""asset"":{""version"":""2.0""},""materials"":[{""extensions"":{""KHR_materials_clearcoat"":{""clearcoatFactor"":1,
+ ""clearcoatTexture"":{""index"":0,""extensions"":{""KHR_texture_transform"":{""offset"":[0,0]}}}}}}]}";
+
         [Fact]
         public void FindUsedExtensionsListsUsedNamesAndKeepsTheRest()
         {
@@ -44,6 +47,10 @@ namespace UniGLTF.Tests
             var none = JsonNode.Parse(GltfJsonUtil.FindUsedExtensionsAndUpdateJson(WithoutExtensions)).AsObject();
             Assert.False(none.ContainsKey("extensionsUsed"));
             Assert.True(JsonNode.DeepEquals(JsonNode.Parse(@"{ ""asset"": { ""version"": ""2.0"" }, ""nodes"": [ { ""mesh"": 0 } ] }"), none));
+
+            // An extension nested in another one is found beside the outer one.
+            var nested = JsonNode.Parse(GltfJsonUtil.FindUsedExtensionsAndUpdateJson(NestedExtensions)).AsObject();
+            Assert.Equal(new[] { "KHR_materials_clearcoat", "KHR_texture_transform" }, nested["extensionsUsed"].AsArray().Select(x => (string)x).OrderBy(x => x));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace UniGLTF.Tests
         {
             var translation = new Vector3(1, 2, 3);
             // 60 degrees about the normalized axis (1, 2, 2) / 3.
-            var half = 30 * Mathf.Deg2Rad;
+            var half = System.MathF.PI / 6;
             var s = Mathf.Sin(half) / 3;
             var rotation = new Quaternion(s, 2 * s, 2 * s, Mathf.Cos(half));
             var scale = new Vector3(2, 3, 4);
