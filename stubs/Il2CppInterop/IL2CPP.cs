@@ -195,7 +195,8 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
-            Buffer.MemoryCopy((void*)StaticStorage(field), value, StaticSize(field), StaticSize(field));
+            var size = StaticSize(StaticType(field));
+            Buffer.MemoryCopy((void*)StaticStorage(field), value, size, size);
         }
 
         /// <summary>
@@ -210,7 +211,8 @@ namespace Il2CppInterop.Runtime
                 *(IntPtr*)StaticStorage(field) = (IntPtr)value;
                 return;
             }
-            Buffer.MemoryCopy(value, (void*)StaticStorage(field), StaticSize(field), StaticSize(field));
+            var size = StaticSize(type);
+            Buffer.MemoryCopy(value, (void*)StaticStorage(field), size, size);
         }
 
         static IntPtr StaticStorage(IntPtr field)
@@ -228,18 +230,20 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>
-        /// A static field's width is that of the proxy property that wraps it: the property named as
-        /// the static NativeFieldInfoPtr_ field that holds this handle.
+        /// A static field's width, from the type of the proxy property that wraps it (StaticType):
+        /// a pointer's where that type is a reference type or unknown.
         /// </summary>
-        static int StaticSize(IntPtr field)
+        static int StaticSize(Type valueType)
         {
-            var valueType = StaticType(field);
             if (valueType == null || !valueType.IsValueType) return IntPtr.Size;
             if (valueType.IsEnum) valueType = Enum.GetUnderlyingType(valueType);
             return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(valueType).Invoke(null, null);
         }
 
-        /// <summary>The type of the proxy property that wraps a static field, or null where none is found.</summary>
+        /// <summary>
+        /// The type of the proxy property that wraps a static field: the property named as the static
+        /// NativeFieldInfoPtr_ field that holds this handle. Null where none is found.
+        /// </summary>
         static Type StaticType(IntPtr field)
         {
             var info = Field(field);
