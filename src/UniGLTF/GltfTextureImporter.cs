@@ -43,7 +43,7 @@ namespace UniGLTF
                 // textureの center(0.5, 0.5) を中心とする scale, rotation の transform なので
                 // offset を分けるなら、すこし考慮が必要
                 offset = new Vector2(0.5f - (scale.x * cos - scale.y * sin) / 2 + textureTransform.offset[0]
-                    , 0.5f - (scale.x * sin + scale.y * cos) / 2 + 1 - textureTransform.offset[1]);
+                    , 0.5f - (scale.x * sin + scale.y * cos) / 2 - textureTransform.offset[1]);
             }
 
             return (scale, offset);

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using UnityEngine;
+using UnityEngine.Rendering;
 using VRMShaders;
 using BlendShape = Il2CppUniGLTF.BlendShape;
 
@@ -30,6 +31,11 @@ namespace UniGLTF
                 return;
             }
 
+            // 16-bit indices reach only 65535 vertices.
+            if (data.VertexBuffer.Count > ushort.MaxValue)
+            {
+                mesh.indexFormat = IndexFormat.UInt32;
+            }
             mesh.SetVertices(data.VertexBuffer.Positions.ToArray());
 
             // Normals are set only when their count matches the vertex count; otherwise

@@ -14,6 +14,9 @@ namespace UniGLTF
         [SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "<保留中>")]
         public static float EPSILON => 0.000001f;
 
+        /// <summary>The smallest normal (not subnormal) float.</summary>
+        const float MinNormal = 1.17549435E-38f;
+
         [SuppressMessage("Style", "IDE1006:命名スタイル", Justification = "<保留中>")]
         public static bool NearlyEqual(float a, float b)
         {
@@ -24,10 +27,10 @@ namespace UniGLTF
             // Calculate the difference.
             float diff = Mathf.Abs(a - b);
 
-            if(a == 0 || b == 0 || diff < float.MinValue) {
+            if(a == 0 || b == 0 || diff < MinNormal) {
                 // a or b is zero or both are extremely close to it.
                 // relative error is less meaningful here.
-                return diff < float.Epsilon * EPSILON;
+                return diff < EPSILON * MinNormal;
             }
 
             // use relative error
@@ -265,10 +268,10 @@ namespace UniGLTF
 
             if (scale.y > SCALE_EPSILON)
             {
-                shear = Vector3.Dot(row1, row3) / scale.x;
+                var shearXZ = Vector3.Dot(row1, row3) / scale.x;
                 var val = Vector3.Dot(row2, row3) / scale.y;
                 shear = val / scale.y;
-                row3 = row3 - (row1 * shear) - (row2 * shear);
+                row3 = row3 - (row1 * shearXZ) - (row2 * shear);
             }
             else
             {

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
@@ -49,10 +50,20 @@ namespace UnityEngine
 
         public int vertexCount => m_Vertices.Length;
 
+        /// <summary>With 16-bit indices, as in Unity, a mesh holds at most 65535 vertices.</summary>
+        public IndexFormat indexFormat { get; set; }
+
         public Vector3[] vertices
         {
             get => Copy(m_Vertices);
-            set => m_Vertices = Copy(value);
+            set
+            {
+                if (indexFormat == IndexFormat.UInt16 && value != null && value.Length > ushort.MaxValue)
+                {
+                    throw new ArgumentException($"Mesh.vertices is too large for 16-bit indices: {value.Length} vertices");
+                }
+                m_Vertices = Copy(value);
+            }
         }
 
         public void SetVertices(Vector3[] inVertices) => vertices = inVertices;

@@ -293,8 +293,6 @@ namespace UnityEngine
 
         public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
 
-        public Bounds bounds { get; set; }
-
         public Material[] sharedMaterials
         {
             get => (Material[])m_Materials.Clone();
@@ -326,6 +324,9 @@ namespace UnityEngine
         public Transform rootBone { get; set; }
 
         public bool updateWhenOffscreen { get; set; }
+
+        /// <summary>The bounds in the renderer's own space; Renderer.bounds is in world space.</summary>
+        public Bounds localBounds { get; set; }
 
         public Transform[] bones
         {
@@ -399,6 +400,12 @@ namespace UnityEngine
 
 namespace UnityEngine.Rendering
 {
+    public enum IndexFormat
+    {
+        UInt16 = 0,
+        UInt32 = 1,
+    }
+
     public enum ShadowCastingMode
     {
         Off = 0,

@@ -1,5 +1,6 @@
 using Il2CppUniGLTF.MeshUtility;
 using UnityEngine;
+using UnityEngine.Rendering;
 using Xunit;
 
 namespace UniGLTF.Tests
@@ -37,6 +38,10 @@ namespace UniGLTF.Tests
             Assert.Equal("body.erased", erased.name);
             Assert.Equal(vertices, erased.vertices);
             Assert.Equal(new[] { 0, 1, 4, 0, 1, 2, 4, 0, 1 }, erased.GetIndices(0));
+
+            // More vertices than 16-bit indices reach.
+            var large = new Mesh { indexFormat = IndexFormat.UInt32, vertices = new Vector3[ushort.MaxValue + 1] };
+            Assert.Equal(ushort.MaxValue + 1, BoneMeshEraser.CreateErasedMesh(large, new[] { 2 }).vertexCount);
         }
     }
 }

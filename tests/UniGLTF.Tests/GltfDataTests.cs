@@ -34,7 +34,10 @@ namespace UniGLTF.Tests
             Assert.Equal((Vector2.one, Vector2.zero), GltfTextureImporter.GetTextureOffsetAndScale((glTFTextureInfo)null));
             Assert.Equal((Vector2.one, Vector2.zero), GltfTextureImporter.GetTextureOffsetAndScale(new glTFMaterialBaseColorTextureInfo()));
 
-            // A quarter turn about the texture centre, no offset, unit scale (y flipped).
+            // The identity transform flips y within the tile; a quarter turn about the texture
+            // centre, no offset, unit scale (y flipped).
+            var identity = new glTF_KHR_texture_transform { offset = new[] { 0f, 0f }, scale = new[] { 1f, 1f }, rotation = 0 };
+            Assert.Equal((new Vector2(1, -1), new Vector2(0, 1)), GltfTextureImporter.GetTextureOffsetAndScale(identity));
             var info = new glTFMaterialBaseColorTextureInfo
             {
                 extensions = new glTFTextureInfo_extensions
@@ -45,7 +48,7 @@ namespace UniGLTF.Tests
             var (scale, offset) = GltfTextureImporter.GetTextureOffsetAndScale(info);
             Assert.Equal(new Vector2(1, -1), scale);
             Assert.Equal(0f, offset.x, 4);
-            Assert.Equal(1f, offset.y, 4);
+            Assert.Equal(0f, offset.y, 4);
         }
 
         [Fact]

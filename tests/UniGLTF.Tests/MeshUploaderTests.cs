@@ -61,5 +61,18 @@ namespace UniGLTF.Tests
 
             Assert.Equal(Enumerable.Repeat(Front, 4), mesh.normals);
         }
+
+        [Fact]
+        public void UploadsMoreVerticesThan16BitIndicesReach()
+        {
+            var data = new MeshData();
+            data.VertexBuffer.Positions = new Vector3[ushort.MaxValue + 1];
+            data.SubMeshes.Add(new SubMesh());
+            data.SubMeshes[0].TriangleBuffer.Indices.AddRange(new[] { 0, 1, ushort.MaxValue });
+
+            var mesh = MeshUploader.BuildMeshAndUploadAsync(new ImmediateCaller(), data, i => null).Result.Mesh;
+
+            Assert.Equal(new[] { 0, 1, (int)ushort.MaxValue }, mesh.GetIndices(0));
+        }
     }
 }

@@ -29,6 +29,13 @@ namespace UniGLTF.Tests
         }
 
         [Fact]
+        public void NearlyEqualTakesZeroAndTheSmallestFloatAsEqual()
+        {
+            Assert.True(UnityExtensions.NearlyEqual(0f, float.Epsilon));
+            Assert.False(UnityExtensions.NearlyEqual(0f, 1e-30f));
+        }
+
+        [Fact]
         public void MatrixFromArrayReadsColumnMajorOrder()
         {
             var values = new float[16];

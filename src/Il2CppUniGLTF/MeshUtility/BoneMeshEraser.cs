@@ -110,6 +110,7 @@ namespace Il2CppUniGLTF.MeshUtility
         {
             var mesh = new Mesh
             {
+                indexFormat = src.indexFormat,
                 vertices = src.vertices,
                 subMeshCount = src.subMeshCount,
             };

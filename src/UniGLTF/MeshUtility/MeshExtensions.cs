@@ -25,7 +25,7 @@ namespace UniGLTF.MeshUtility
             if (f != null)
             {
                 var mf = f.GetComponent<MeshFilter>();
-                return mf.sharedMesh;
+                return mf != null ? mf.sharedMesh : null;
             }
             // Any other renderer type has no mesh here and yields null.
             return null;

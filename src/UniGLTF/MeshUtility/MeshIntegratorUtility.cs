@@ -94,24 +94,25 @@ namespace UniGLTF.MeshUtility
             }
 
             // The renderers are copied into a list before the loop because the loop destroys
-            // GameObjects; destruction is deferred to the end of the frame, so the traversal
-            // itself is not cut short.
+            // GameObjects and replaces meshes; destruction is deferred to the end of the frame, so
+            // the traversal itself is not cut short.
             var smrList = new List<SkinnedMeshRenderer>();
             smrList.AddRange(EnumerateSkinnedMeshRenderer(copy.transform, MeshEnumerateOption.WithBlendShape));
+            smrList.AddRange(EnumerateSkinnedMeshRenderer(copy.transform, MeshEnumerateOption.WithoutBlendShape));
             foreach (var smr in smrList)
             {
                 if (targetRendererMap.TryGetValue(smr, out var src))
                 {
                     smr.sharedMesh = src.Mesh;
                     smr.SetSharedMaterials(src.SharedMaterials);
-                    // The bounds are reset from the merged mesh, since those of the replaced mesh
-                    // no longer cover the new vertices.
-                    smr.bounds = src.Mesh.bounds;
+                    // The local bounds are reset from the merged mesh, since those of the replaced
+                    // mesh no longer cover the new vertices.
+                    smr.localBounds = src.Mesh.bounds;
                 }
                 else
                 {
-                    // A skinned renderer with blend shapes that no result targets had its mesh
-                    // merged away, so its mesh and object are both destroyed.
+                    // A skinned renderer that no result targets had its mesh merged away, so its
+                    // mesh and object are both destroyed.
                     UnityEngine.Object.Destroy(smr.sharedMesh);
                     UnityEngine.Object.Destroy(smr.gameObject);
                 }
@@ -137,9 +138,9 @@ namespace UniGLTF.MeshUtility
                 }
                 else
                 {
-                    // Every MeshRenderer left unmatched is destroyed along with its whole
-                    // GameObject and children.
-                    UnityEngine.Object.Destroy(mr.gameObject);
+                    // Every MeshRenderer left unmatched is destroyed, while its GameObject and
+                    // children, such as bones, stay.
+                    UnityEngine.Object.Destroy(mr);
                 }
             }
         }
