@@ -268,7 +268,7 @@ namespace UniGLTF
 
             if (scale.y > SCALE_EPSILON)
             {
-                var shearXZ = Vector3.Dot(row1, row3) / scale.x;
+                var shearXZ = scale.x > SCALE_EPSILON ? Vector3.Dot(row1, row3) / scale.x : 0;
                 var val = Vector3.Dot(row2, row3) / scale.y;
                 shear = val / scale.y;
                 row3 = row3 - (row1 * shearXZ) - (row2 * shear);

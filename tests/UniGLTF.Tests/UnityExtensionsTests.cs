@@ -26,6 +26,11 @@ namespace UniGLTF.Tests
             Assert.True(t == translation, t.ToString());
             Assert.True(r == rotation, r.ToString());
             Assert.True(sc == scale, sc.ToString());
+
+            // A node scaled to zero along x keeps its other scales.
+            var flat = UnityExtensions.Matrix4x4FromColumns(
+                new Vector4(0, 0, 0, 0), new Vector4(0, 2, 0, 0), new Vector4(0, 0, 3, 0), new Vector4(0, 0, 0, 1));
+            Assert.True(flat.ExtractScale() == new Vector3(0, 2, 3), flat.ExtractScale().ToString());
         }
 
         [Fact]
