@@ -53,16 +53,15 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 		// One pointer-sized slot holds the single argument, since the runtime invoke takes an
 		// array of argument pointers. Stack allocation needs no cleanup.
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)src);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(src);
 		// The instance pointer is zero because the method is static.
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlipTriangle_Public_Static_IEnumerable_1_Int32_IEnumerable_1_Byte_0, IntPtr.Zero, (void**)ptr, out value);
 		// This must run before the result is touched. If the native call threw, the return pointer
 		// is not a usable object.
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		IntPtr value3 = value2;
 		// A zero native result maps to null rather than to a wrapper around a null pointer, so
 		// callers must handle null.
-		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value3) : null;
+		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value2) : null;
 	}
 
 	[CallerCount(0)]
@@ -71,11 +70,10 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 	{
 		nint value = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)src);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(src);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlipTriangle_Public_Static_IEnumerable_1_Int32_IEnumerable_1_UInt16_0, IntPtr.Zero, (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		IntPtr value3 = value2;
-		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value3) : null;
+		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value2) : null;
 	}
 
 	[CallerCount(0)]
@@ -84,11 +82,10 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 	{
 		nint value = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)src);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(src);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlipTriangle_Public_Static_IEnumerable_1_Int32_IEnumerable_1_UInt32_0, IntPtr.Zero, (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		IntPtr value3 = value2;
-		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value3) : null;
+		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value2) : null;
 	}
 
 	/// <summary>
@@ -101,11 +98,10 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 	{
 		nint value = default(IntPtr);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)src);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(src);
 		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlipTriangle_Public_Static_IEnumerable_1_Int32_IEnumerable_1_Int32_0, IntPtr.Zero, (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		IntPtr value3 = value2;
-		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value3) : null;
+		return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(value2) : null;
 	}
 
 	/// <summary>
@@ -149,14 +145,13 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 				// The native value is copied into the local, so the zero check below sees exactly
 				// what was stored.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void**)(&value));
-				IntPtr value2 = value;
 				// A never-assigned native field reads as zero and surfaces here as null, not as an
 				// exception.
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<TriangleUtil.__c>(value2) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<TriangleUtil.__c>(value) : null;
 			}
 			set
 			{
-				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void**)value2);
 			}
 		}
@@ -167,12 +162,11 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			{
 				nint value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, (void**)(&value));
-				IntPtr value2 = value;
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(value2) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(value) : null;
 			}
 			set
 			{
-				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__0_0, (void**)value2);
 			}
 		}
@@ -183,12 +177,11 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			{
 				nint value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, (void**)(&value));
-				IntPtr value2 = value;
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(value2) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(value) : null;
 			}
 			set
 			{
-				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void**)value2);
 			}
 		}
@@ -199,12 +192,11 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			{
 				nint value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, (void**)(&value));
-				IntPtr value2 = value;
-				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<uint, int>>(value2) : null;
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<uint, int>>(value) : null;
 			}
 			set
 			{
-				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void**)value2);
 			}
 		}
@@ -354,9 +346,8 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 				void** intPtr = null;
 				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr value3 = value2;
 				// The non-generic Current hands back the boxed native object. Zero maps to null.
-				return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value3) : null;
+				return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value2) : null;
 			}
 		}
 
@@ -369,10 +360,9 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			void** intPtr = null;
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			IntPtr value3 = value2;
 			// The native side decides whether this returns the same object or a fresh iterator.
 			// The wrapper only maps zero to null.
-			return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(value3) : null;
+			return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<int>>(value2) : null;
 		}
 
 		[CallerCount(0)]
@@ -384,8 +374,7 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			void** intPtr = null;
 			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			IntPtr value3 = value2;
-			return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value3) : null;
+			return (value2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value2) : null;
 		}
 
 		public _FlipTriangle_d__3(IntPtr pointer)

@@ -35,8 +35,8 @@ namespace Il2CppUniGLTF
             // There are two argument slots in parameter order: the array first, then the delegate
             // at one pointer-size offset. A null for either goes through as a zero pointer.
             IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)src);
-            *(IntPtr*)((ulong)(nint)intPtr + (ulong)((nint)1 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)pred);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(src);
+            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(pred);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppUniGLTF.ArrayExtensions.MethodInfoStoreGeneric_SelectInplace_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Func_2_T_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned native pointer is wrapped as an array of T.
@@ -47,7 +47,7 @@ namespace Il2CppUniGLTF
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SelectInplace_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Func_2_T_T_0<T>
         {
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SelectInplace_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Func_2_T_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SelectInplace_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_Func_2_T_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
                 Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));

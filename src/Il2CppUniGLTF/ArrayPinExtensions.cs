@@ -64,7 +64,7 @@ namespace Il2CppUniGLTF
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0<T>
 		{
-			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromBytes_Public_Static_Int32_ArraySegment_1_Byte_Il2CppArrayBase_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}))));
@@ -72,7 +72,7 @@ namespace Il2CppUniGLTF
 
 		private sealed class MethodInfoStoreGeneric_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0<T>
 		{
-			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToBytes_Public_Static_Int32_Il2CppArrayBase_1_T_ArraySegment_1_Byte_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}))));

@@ -59,10 +59,9 @@ namespace Il2CppUniGLTF
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception, before the return value is used.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                nint intPtr = num;
                 // A null native list comes back as null. Otherwise the object pool returns a
                 // wrapper for that pointer.
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(intPtr);
+                return (num == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(num);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -86,8 +85,7 @@ namespace Il2CppUniGLTF
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Normals_Public_get_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                nint intPtr = num;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(intPtr);
+                return (num == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(num);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -150,8 +148,7 @@ namespace Il2CppUniGLTF
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tangents_Public_get_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
-                nint intPtr = num;
-                return (intPtr == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(intPtr);
+                return (num == 0) ? null : Il2CppObjectPool.Get<List<Vector3>>(num);
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -79,8 +79,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 				// as null, and any other value is wrapped through Il2CppObjectPool.
 				nint nativeField;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&nativeField));
-				nint num = nativeField;
-				return (num != 0) ? Il2CppObjectPool.Get<__c>(num) : null;
+				return (nativeField != 0) ? Il2CppObjectPool.Get<__c>(nativeField) : null;
 			}
 			set
 			{
@@ -99,8 +98,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			{
 				nint nativeField;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_2, (void*)(&nativeField));
-				nint num = nativeField;
-				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(num) : null;
+				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
 			{
@@ -114,8 +112,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			{
 				nint nativeField;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_3, (void*)(&nativeField));
-				nint num = nativeField;
-				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(num) : null;
+				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
 			{
@@ -129,8 +126,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			{
 				nint nativeField;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_6, (void*)(&nativeField));
-				nint num = nativeField;
-				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(num) : null;
+				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
 			{
@@ -144,8 +140,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			{
 				nint nativeField;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_7, (void*)(&nativeField));
-				nint num = nativeField;
-				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(num) : null;
+				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
 			{

@@ -128,7 +128,6 @@ public class BufferAccessor : Il2CppSystem.Object
             // Turns any exception thrown on the native side into a managed exception before the
             // result is read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             INativeArrayManager result;
             // A zero pointer means the native property returned null, so no wrapper is created.
             if (intPtr2 == IntPtr.Zero)
@@ -139,7 +138,7 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 // The pool returns a wrapper for this native pointer; the result can be
                 // null-checked like any reference.
-                result = Il2CppObjectPool.Get<INativeArrayManager>(intPtr3);
+                result = Il2CppObjectPool.Get<INativeArrayManager>(intPtr2);
             }
             return result;
         }
@@ -494,15 +493,14 @@ public class BufferAccessor : Il2CppSystem.Object
                 // Static fields are read by copying their value out; a zero value means the field
                 // is still unset.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 __c result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<__c>(intPtr);
+                    result = Il2CppObjectPool.Get<__c>(utf8Str);
                 }
                 return result;
             }
@@ -520,15 +518,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<int, ushort> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ushort>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ushort>>(utf8Str);
                 }
                 return result;
             }
@@ -546,15 +543,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<byte, int> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(utf8Str);
                 }
                 return result;
             }
@@ -570,15 +566,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_1, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<ushort, int> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(utf8Str);
                 }
                 return result;
             }
@@ -594,15 +589,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_0, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<Byte4, Vector4> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, Vector4>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, Vector4>>(utf8Str);
                 }
                 return result;
             }
@@ -618,15 +612,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_1, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<UShort4, Vector4> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<UShort4, Vector4>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<UShort4, Vector4>>(utf8Str);
                 }
                 return result;
             }
@@ -642,15 +635,14 @@ public class BufferAccessor : Il2CppSystem.Object
             {
                 IntPtr utf8Str = default(IntPtr);
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&utf8Str));
-                IntPtr intPtr = utf8Str;
                 Il2CppSystem.Func<Byte4, SkinJoints> result;
-                if (intPtr == IntPtr.Zero)
+                if (utf8Str == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, SkinJoints>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, SkinJoints>>(utf8Str);
                 }
                 return result;
             }

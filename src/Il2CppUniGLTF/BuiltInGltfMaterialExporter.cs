@@ -36,9 +36,8 @@ namespace Il2CppUniGLTF
             // rethrown before the result is used.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportMaterial_Public_Virtual_Final_New_glTFMaterial_Material_ITextureExporter_GltfExportSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr ptr2 = intPtr;
             // A zero result becomes null; any other pointer is wrapped through the object pool.
-            return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<glTFMaterial>(ptr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<glTFMaterial>(intPtr);
         }
 
         [CallerCount(2310)]
@@ -83,8 +82,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr obj;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SupportedShaderNames, &obj);
-                IntPtr ptr = obj;
-                return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(ptr);
+                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(obj);
             }
             set
             {

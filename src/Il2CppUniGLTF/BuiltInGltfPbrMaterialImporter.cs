@@ -42,13 +42,12 @@ public abstract class BuiltInGltfPbrMaterialImporter : Il2CppSystem.Object
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &num);
-				nint num2 = num;
 				__c result;
-				if (num2 != 0)
+				if (num != 0)
 				{
 					// Non-zero pointers go through the object pool, so repeated reads of the same
 					// native object can return a shared wrapper.
-					result = Il2CppObjectPool.Get<__c>(num2);
+					result = Il2CppObjectPool.Get<__c>(num);
 				}
 				else
 				{
@@ -69,11 +68,10 @@ public abstract class BuiltInGltfPbrMaterialImporter : Il2CppSystem.Object
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_1, &num);
-				nint num2 = num;
 				Il2CppSystem.Action<Material> result;
-				if (num2 != 0)
+				if (num != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
 				}
 				else
 				{
@@ -93,11 +91,10 @@ public abstract class BuiltInGltfPbrMaterialImporter : Il2CppSystem.Object
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_2, &num);
-				nint num2 = num;
 				Il2CppSystem.Action<Material> result;
-				if (num2 != 0)
+				if (num != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
 				}
 				else
 				{
@@ -117,11 +114,10 @@ public abstract class BuiltInGltfPbrMaterialImporter : Il2CppSystem.Object
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_3, &num);
-				nint num2 = num;
 				Il2CppSystem.Action<Material> result;
-				if (num2 != 0)
+				if (num != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
 				}
 				else
 				{
@@ -335,11 +331,10 @@ public abstract class BuiltInGltfPbrMaterialImporter : Il2CppSystem.Object
 			// object.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Shader_Public_Static_get_Shader_0, IntPtr.Zero, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Shader result;
 			if (intPtr2 != 0)
 			{
-				result = Il2CppObjectPool.Get<Shader>(intPtr3);
+				result = Il2CppObjectPool.Get<Shader>(intPtr2);
 			}
 			else
 			{

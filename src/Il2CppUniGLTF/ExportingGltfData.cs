@@ -61,10 +61,9 @@ public class ExportingGltfData : Il2CppSystem.Object
             // Turns a runtime exception into a managed one before the result is used, so a failed
             // call never returns a partial value.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             // A null runtime reference maps to null; otherwise the pool returns a wrapper for the
             // pointer.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<glTF>(intPtr4);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<glTF>(intPtr3);
         }
     }
 
@@ -181,8 +180,7 @@ public class ExportingGltfData : Il2CppSystem.Object
         IntPtr* intPtr2 = null;
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToGlbBytes_Public_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr4);
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

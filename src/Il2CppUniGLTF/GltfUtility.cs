@@ -55,7 +55,6 @@ public abstract class GltfUtility : Object
 		// Turns a native exception into a managed one before the result is used, so a failed call
 		// never returns a task.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num = intPtr2;
 		Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance> task;
 		// A zero result means the native method returned null; it is passed on as null rather than
 		// wrapped.
@@ -63,7 +62,7 @@ public abstract class GltfUtility : Object
 		{
 			// The object pool returns a managed wrapper for the native task pointer, so the caller
 			// can await the native task.
-			task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance>>(num);
+			task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance>>(intPtr2);
 		}
 		else
 		{
@@ -93,12 +92,11 @@ public abstract class GltfUtility : Object
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBytesAsync_Public_Static_Task_1_RuntimeGltfInstance_String_Il2CppStructArray_1_Byte_IAwaitCaller_IMaterialDescriptorGenerator_0, (nint)0, (void**)arguments, out intPtr);
 		// Raises any native failure before the returned pointer is looked at.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		nint num = intPtr2;
 		Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance> task;
 		// A zero pointer maps to a null task, not to an empty wrapper.
 		if (intPtr2 != 0L)
 		{
-			task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance>>(num);
+			task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance>>(intPtr2);
 		}
 		else
 		{

@@ -50,10 +50,9 @@ public abstract class ArrayPin : Il2CppSystem.Object
         // A native exception is rethrown before the result is read, so value is only used when the
         // call succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = value;
         // A zero result becomes null. Otherwise the pool returns a managed wrapper for that native
         // object.
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.ArrayPin<T>>(intPtr);
+        return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.ArrayPin<T>>(value);
     }
 
     [CallerCount(0)]
@@ -67,8 +66,7 @@ public abstract class ArrayPin : Il2CppSystem.Object
         *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(src);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Create_Public_Static_ArrayPin_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr = value;
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.ArrayPin<T>>(intPtr);
+        return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppUniGLTF.ArrayPin<T>>(value);
     }
 
     /// <summary>

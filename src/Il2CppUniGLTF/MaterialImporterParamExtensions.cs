@@ -40,10 +40,9 @@ public static class MaterialImporterParamExtensions
 		// A native exception is rethrown here, before the return value is read, because num
 		// carries no result when exc is set.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr = num;
 		// A zero pointer becomes null. Any other value is wrapped as the native enumerable of key
 		// and descriptor pairs.
-		return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr);
+		return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(num);
 	}
 
 	/// <summary>
@@ -248,10 +247,9 @@ public static class MaterialImporterParamExtensions
 				void** args = null;
 				nint num = IL2CPP.il2cpp_runtime_invoke(_EnumerateSubAssetKeyValue_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr ptr = num;
 				// The non-generic Current is exposed as a plain object. A zero pointer becomes
 				// null.
-				return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+				return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -263,10 +261,9 @@ public static class MaterialImporterParamExtensions
 			void** args = null;
 			nint num = IL2CPP.il2cpp_runtime_invoke(_EnumerateSubAssetKeyValue_d__0.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ValueTuple_2_SubAssetKey_TextureDescriptor_0, Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = num;
 			// Returns the generic enumerator as a wrapped object, or null when the native call
 			// yields zero.
-			return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr);
+			return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(num);
 		}
 
 		[CallerCount(0)]
@@ -277,8 +274,7 @@ public static class MaterialImporterParamExtensions
 			void** args = null;
 			nint num = IL2CPP.il2cpp_runtime_invoke(_EnumerateSubAssetKeyValue_d__0.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = num;
-			return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+			return (num == 0L) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
 		}
 
 		/// <summary>

@@ -21,11 +21,11 @@ namespace Il2CppUniGLTF
 			// Five argument slots, one per parameter, in the order the native signature declares
 			// them; reordering these writes would pass objects to the wrong parameters.
 			IntPtr* arguments = stackalloc IntPtr[5];
-			*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)unityMesh);
-			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)unityMaterials);
-			arguments[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)axisInverter);
-			arguments[4] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)settings);
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(data);
+			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(unityMesh);
+			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(unityMaterials);
+			arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(axisInverter);
+			arguments[4] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 			// Static method, so the instance pointer is zero.
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(MeshExporter_SharedVertexBuffer.NativeMethodInfoPtr_Export_Public_Static_ValueTuple_2_glTFMesh_Dictionary_2_Int32_Int32_ExportingGltfData_MeshExportInfo_List_1_Material_IAxisInverter_GltfExportSettings_0, IntPtr.Zero, (void**)arguments, out exception);
 			// Must run before the return value is wrapped: if the native call threw, returnValue
@@ -88,11 +88,10 @@ namespace Il2CppUniGLTF
 				{
 					nint fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(MeshExporter_SharedVertexBuffer.__c.NativeFieldInfoPtr___9, &fieldValue);
-					nint objectPointer = fieldValue;
 					MeshExporter_SharedVertexBuffer.__c result;
 					// The cached field stays zero until the native code first creates the delegate
 					// or instance, so callers must expect null here.
-					if (objectPointer == 0)
+					if (fieldValue == 0)
 					{
 						result = null;
 					}
@@ -100,7 +99,7 @@ namespace Il2CppUniGLTF
 					{
 						// The pool returns the wrapper already tracking this pointer if one
 						// exists, so repeated reads give the same managed object.
-						result = Il2CppObjectPool.Get<MeshExporter_SharedVertexBuffer.__c>(objectPointer);
+						result = Il2CppObjectPool.Get<MeshExporter_SharedVertexBuffer.__c>(fieldValue);
 					}
 					return result;
 				}
@@ -118,15 +117,14 @@ namespace Il2CppUniGLTF
 				{
 					nint fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(MeshExporter_SharedVertexBuffer.__c.NativeFieldInfoPtr___9__0_1, &fieldValue);
-					nint objectPointer = fieldValue;
 					Il2CppSystem.Func<Vector2, Vector2> result;
-					if (objectPointer == 0)
+					if (fieldValue == 0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<Vector2, Vector2>>(objectPointer);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Func<Vector2, Vector2>>(fieldValue);
 					}
 					return result;
 				}
@@ -142,15 +140,14 @@ namespace Il2CppUniGLTF
 				{
 					nint fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(MeshExporter_SharedVertexBuffer.__c.NativeFieldInfoPtr___9__0_2, &fieldValue);
-					nint objectPointer = fieldValue;
 					Il2CppSystem.Func<Vector2, Vector2> result;
-					if (objectPointer == 0)
+					if (fieldValue == 0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<Vector2, Vector2>>(objectPointer);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Func<Vector2, Vector2>>(fieldValue);
 					}
 					return result;
 				}
@@ -166,15 +163,14 @@ namespace Il2CppUniGLTF
 				{
 					nint fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(MeshExporter_SharedVertexBuffer.__c.NativeFieldInfoPtr___9__0_3, &fieldValue);
-					nint objectPointer = fieldValue;
 					Il2CppSystem.Func<BoneWeight, bool> result;
-					if (objectPointer == 0)
+					if (fieldValue == 0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<BoneWeight, bool>>(objectPointer);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Func<BoneWeight, bool>>(fieldValue);
 					}
 					return result;
 				}
@@ -190,15 +186,14 @@ namespace Il2CppUniGLTF
 				{
 					nint fieldValue;
 					IL2CPP.il2cpp_field_static_get_value(MeshExporter_SharedVertexBuffer.__c.NativeFieldInfoPtr___9__0_4, &fieldValue);
-					nint objectPointer = fieldValue;
 					Il2CppSystem.Func<BoneWeight, Vector4> result;
-					if (objectPointer == 0)
+					if (fieldValue == 0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<BoneWeight, Vector4>>(objectPointer);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Func<BoneWeight, Vector4>>(fieldValue);
 					}
 					return result;
 				}

@@ -42,13 +42,12 @@ namespace Il2CppUniGLTF
         {
             IntPtr exception;
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)src));
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Pin.MethodInfoStoreGeneric_Create_Public_Static_Pin_1_T_ArraySegment_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
             // A zero pointer returned by the runtime becomes null. Any other pointer is wrapped
             // through the object pool.
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Pin<T>>(intPtr3);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Pin<T>>(intPtr2);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 587001, XrefRangeEnd = 587003, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -56,11 +55,10 @@ namespace Il2CppUniGLTF
         {
             IntPtr exception;
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)src);
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(src);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Pin.MethodInfoStoreGeneric_Create_Public_Static_Pin_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
-            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Pin<T>>(intPtr3);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Pin<T>>(intPtr2);
         }
         public Pin(IntPtr pointer) : base(pointer)
         {
@@ -71,7 +69,7 @@ namespace Il2CppUniGLTF
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Create_Public_Static_Pin_1_T_ArraySegment_1_T_0<T>
         {
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Il2CppUniGLTF.Pin.NativeMethodInfoPtr_Create_Public_Static_Pin_1_T_ArraySegment_1_T_0, Il2CppClassPointerStore<Il2CppUniGLTF.Pin>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Il2CppUniGLTF.Pin.NativeMethodInfoPtr_Create_Public_Static_Pin_1_T_ArraySegment_1_T_0, Il2CppClassPointerStore<Il2CppUniGLTF.Pin>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
                 Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
@@ -81,7 +79,7 @@ namespace Il2CppUniGLTF
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Create_Public_Static_Pin_1_T_Il2CppArrayBase_1_T_0<T>
         {
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Il2CppUniGLTF.Pin.NativeMethodInfoPtr_Create_Public_Static_Pin_1_T_Il2CppArrayBase_1_T_0, Il2CppClassPointerStore<Il2CppUniGLTF.Pin>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Il2CppUniGLTF.Pin.NativeMethodInfoPtr_Create_Public_Static_Pin_1_T_Il2CppArrayBase_1_T_0, Il2CppClassPointerStore<Il2CppUniGLTF.Pin>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
                 Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));

@@ -88,15 +88,15 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe void SetAnimationCurve(UnityEngine.AnimationClip targetClip, string relativePath, Il2CppStringArray propertyNames, Il2CppStructArray<float> input, Il2CppStructArray<float> output, string interpolation, Il2CppSystem.Type curveType, AnimationImporterUtil.ReverseFunc reverse)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)targetClip);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(targetClip);
         var __arg1 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         // A null array reference is passed on as a zero pointer and is not checked here.
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)propertyNames);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)input);
-        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)output);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(propertyNames);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(input);
+        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(output);
         var __arg5 = IL2CPP.ManagedStringToIl2Cpp(interpolation);
-        var __arg6 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)curveType);
-        var __arg7 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)reverse);
+        var __arg6 = IL2CPP.Il2CppObjectBaseToPtr(curveType);
+        var __arg7 = IL2CPP.Il2CppObjectBaseToPtr(reverse);
         // The slot order must match the native parameter order exactly. A swapped slot would hand
         // a native method an object of the wrong type.
         var __args = stackalloc void*[8] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5, (void*)__arg6, (void*)__arg7 };
@@ -116,9 +116,9 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe string RelativePathFrom(Il2CppSystem.Collections.Generic.List<glTFNode> nodes, glTFNode root, glTFNode target)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)nodes);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)root);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(nodes);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(root);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(target);
         var __args = stackalloc void*[3] { (void*)__arg0, (void*)__arg1, (void*)__arg2 };
         var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Public_Static_String_List_1_glTFNode_glTFNode_glTFNode_0, (IntPtr)0, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -136,10 +136,10 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe string RelativePathFrom(Il2CppSystem.Collections.Generic.List<glTFNode> nodes, glTFNode root, glTFNode target, Il2CppSystem.Collections.Generic.List<string> path)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)nodes);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)root);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)path);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(nodes);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(root);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(target);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(path);
         var __args = stackalloc void*[4] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3 };
         var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Private_Static_String_List_1_glTFNode_glTFNode_glTFNode_List_1_String_0, (IntPtr)0, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -156,12 +156,12 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe Il2CppSystem.Threading.Tasks.Task<UnityEngine.AnimationClip> ConvertAnimationClipAsync(GltfData data, glTFAnimation animation, IAxisInverter inverter, Il2CppVRMShaders.IAwaitCaller awaitCaller, glTFNode root = null)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animation);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inverter);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)awaitCaller);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(data);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(animation);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(inverter);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(awaitCaller);
         // A null root reaches native code as a zero pointer instead of throwing here.
-        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)root);
+        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(root);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
         var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_ConvertAnimationClipAsync_Public_Static_Task_1_AnimationClip_GltfData_glTFAnimation_IAxisInverter_IAwaitCaller_glTFNode_0, (IntPtr)0, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -179,11 +179,11 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe void SetTranslationAnimationCurve(GltfData data, glTFAnimation animation, IAxisInverter inverter, glTFAnimationChannel channel, UnityEngine.AnimationClip clip, string relativePath)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animation);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inverter);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)channel);
-        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clip);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(data);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(animation);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(inverter);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(channel);
+        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg5 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[6] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5 };
         IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetTranslationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
@@ -200,11 +200,11 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe void SetRotationAnimationCurve(GltfData data, glTFAnimation animation, IAxisInverter inverter, glTFAnimationChannel channel, UnityEngine.AnimationClip clip, string relativePath)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animation);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inverter);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)channel);
-        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clip);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(data);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(animation);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(inverter);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(channel);
+        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg5 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[6] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5 };
         IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetRotationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
@@ -221,10 +221,10 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe void SetScaleAnimationCurve(GltfData data, glTFAnimation animation, glTFAnimationChannel channel, UnityEngine.AnimationClip clip, string relativePath)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animation);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)channel);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clip);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(data);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(animation);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(channel);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg4 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
         IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetScaleAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
@@ -241,10 +241,10 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe void SetBlendShapeAnimationCurve(GltfData data, glTFAnimation animation, glTFAnimationChannel channel, UnityEngine.AnimationClip clip, string relativePath)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animation);
-        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)channel);
-        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)clip);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(data);
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(animation);
+        var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(channel);
+        var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg4 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
         IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetBlendShapeAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
@@ -261,7 +261,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         MetadataInitFlagRva = 0)]
     public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<Il2CppVRMShaders.SubAssetKey> EnumerateSubAssetKeys(glTF gltf)
     {
-        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gltf);
+        var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(gltf);
         var __args = stackalloc void*[1] { (void*)__arg0 };
         var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_EnumerateSubAssetKeys_Public_Static_IEnumerable_1_SubAssetKey_glTF_0, (IntPtr)0, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -333,8 +333,8 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe Il2CppStructArray<float> _SetScaleAnimationCurve_b__11_0(Il2CppStructArray<float> values, Il2CppStructArray<float> last)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetScaleAnimationCurve_b__11_0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -387,8 +387,8 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe Il2CppStructArray<float> _SetBlendShapeAnimationCurve_b__12_2(Il2CppStructArray<float> values, Il2CppStructArray<float> last)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_2_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -500,8 +500,8 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe Il2CppStructArray<float> _SetTranslationAnimationCurve_b__0(Il2CppStructArray<float> values, Il2CppStructArray<float> last)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass9_0.NativeMethodInfoPtr__SetTranslationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -572,8 +572,8 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe Il2CppStructArray<float> _SetRotationAnimationCurve_b__0(Il2CppStructArray<float> values, Il2CppStructArray<float> last)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass10_0.NativeMethodInfoPtr__SetRotationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -621,8 +621,8 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe Il2CppStructArray<float> Invoke(Il2CppStructArray<float> current, Il2CppStructArray<float> last)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)current);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(current);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -639,10 +639,10 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppStructArray<float> current, Il2CppStructArray<float> last, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)current);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)last);
-            var __arg2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            var __arg3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(current);
+            var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
+            var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
+            var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(@object);
             var __args = stackalloc void*[4] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -659,7 +659,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe Il2CppStructArray<float> EndInvoke(Il2CppSystem.IAsyncResult result)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(result);
             var __args = stackalloc void*[1] { (void*)__arg0 };
             var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStructArray_1_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -759,7 +759,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             MetadataInitFlagRva = 0)]
         public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
-            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
+            var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             var __args = stackalloc void*[1] { (void*)__arg0 };
             // Unboxes for the same reason as MoveNext, so the state machine is updated inside this
             // box.

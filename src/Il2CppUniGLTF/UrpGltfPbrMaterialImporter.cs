@@ -110,13 +110,12 @@ namespace Il2CppUniGLTF
                 // Must come before the result is used. If the native call threw, the returned
                 // pointer is meaningless and the error is raised here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr pointer = intPtr;
                 Shader result;
-                // A zero pointer becomes null instead of a wrapper. Otherwise the pool returns a
+                // A zero intPtr becomes null instead of a wrapper. Otherwise the pool returns a
                 // wrapper for the native shader.
                 if (!(intPtr == IntPtr.Zero))
                 {
-                    result = Il2CppObjectPool.Get<Shader>(pointer);
+                    result = Il2CppObjectPool.Get<Shader>(intPtr);
                 }
                 else
                 {
@@ -251,14 +250,14 @@ namespace Il2CppUniGLTF
             {
                 // Called for its check alone, which fails early on a null or released wrapper
                 // before any native call is made.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null material is passed as a zero pointer. It is not rejected on the managed
                 // side.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(material);
                 IntPtr num;
                 // The argument array is the address of the single pointer local, which matches the
                 // one Material parameter. Adding a parameter means building a real pointer array.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_0_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) (&intPtr), out num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_0_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -266,10 +265,10 @@ namespace Il2CppUniGLTF
             [CallerCount(0)]
             public unsafe void _TryCreateParam_b__8_2(Material material)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(material);
                 IntPtr num;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_2_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) (&intPtr), out num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_2_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -277,10 +276,10 @@ namespace Il2CppUniGLTF
             [CallerCount(0)]
             public unsafe void _TryCreateParam_b__8_3(Material material)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(material);
                 IntPtr num;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_3_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) (&intPtr), out num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__8_3_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -332,7 +331,7 @@ namespace Il2CppUniGLTF
             {
                 get
                 {
-                    IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_src);
+                    IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_src);
                     // Reads the reference stored at the field offset. Zero maps to null below.
                     IntPtr value = *(IntPtr*)num;
                     return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<glTFMaterial>(value);
@@ -352,11 +351,11 @@ namespace Il2CppUniGLTF
             public unsafe void _TryCreateParam_b__1(Material material)
             {
                 // Fails early on a null or released wrapper before the native call.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null material is sent as a zero pointer.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(material);
                 IntPtr num;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__1_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**) (&intPtr), out num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryCreateParam_b__1_Internal_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 

@@ -392,11 +392,10 @@ public unsafe class glTF : Il2CppSystem.Object
                 // native code; cache the result when reading it repeatedly.
                 var __result_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rootnodes_Public_get_Il2CppStructArray_1_Int32_0, __this_nativeClassPtr_0, (void**)__args, out var __exception_0);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_0);
-                IntPtr __result_0_pointer = __result_0;
                 // A null native array yields null; otherwise the pooled wrapper for that array
                 // pointer is returned, so callers hold a view of native memory, not a managed
                 // copy.
-                return __result_0_pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(__result_0_pointer);
+                return __result_0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(__result_0);
             }
         }
     }

@@ -66,7 +66,6 @@ namespace Il2CppUniGLTF
             // A native exception is rethrown as a managed one before the return pointer is
             // touched, because that pointer is meaningless after a failure.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.Generic.IEnumerable<float> result;
             // A zero return means a native null. It maps to a managed null instead of a wrapper
             // around address zero.
@@ -78,7 +77,7 @@ namespace Il2CppUniGLTF
             {
                 // The pool hands back a wrapper for this native address, so the same native object
                 // maps to a wrapper of the requested type.
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<float>>(intPtr4);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<float>>(intPtr3);
             }
             return result;
         }
@@ -94,7 +93,6 @@ namespace Il2CppUniGLTF
             // Native exceptions surface here as managed exceptions. A zero result afterwards means
             // the native code returned null without throwing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             glTF_KHR_texture_transform result;
             if (intPtr3 == (IntPtr)0)
             {
@@ -102,7 +100,7 @@ namespace Il2CppUniGLTF
             }
             else
             {
-                result = Il2CppObjectPool.Get<glTF_KHR_texture_transform>(intPtr4);
+                result = Il2CppObjectPool.Get<glTF_KHR_texture_transform>(intPtr3);
             }
             return result;
         }
@@ -378,7 +376,6 @@ namespace Il2CppUniGLTF
                     IntPtr* intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr4 = intPtr3;
                     Il2CppSystem.Object result;
                     if (intPtr3 == (IntPtr)0)
                     {
@@ -386,7 +383,7 @@ namespace Il2CppUniGLTF
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
                     }
                     return result;
                 }
@@ -401,7 +398,6 @@ namespace Il2CppUniGLTF
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Single__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Collections.Generic.IEnumerator<float> result;
                 if (intPtr3 == (IntPtr)0)
                 {
@@ -409,7 +405,7 @@ namespace Il2CppUniGLTF
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<float>>(intPtr4);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<float>>(intPtr3);
                 }
                 return result;
             }
@@ -423,7 +419,6 @@ namespace Il2CppUniGLTF
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Collections.IEnumerator result;
                 if (intPtr3 == (IntPtr)0)
                 {
@@ -431,7 +426,7 @@ namespace Il2CppUniGLTF
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
                 }
                 return result;
             }

@@ -71,11 +71,10 @@ namespace Il2CppUniJSON
 			// Rethrows any native exception before ret is read, so a failed lookup raises an
 			// exception instead of returning a bad object.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = ret;
 			// A zero pointer means the native side returned null, and this method returns null as
 			// well. Otherwise Il2CppObjectPool.Get supplies the managed wrapper for the native
 			// MethodInfo; the wrapper is not constructed directly here.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(intPtr);
+			return (ret == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(ret);
 		}
 
         /// <summary>

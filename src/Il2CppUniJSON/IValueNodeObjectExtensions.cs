@@ -68,7 +68,6 @@ public static class IValueNodeObjectExtensions
         // This must run before the result is touched: when the native call throws, the returned
         // pointer is not a valid result.
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-        IntPtr intPtr = ptr;
         Il2CppCollections.IEnumerable<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>> result;
         // A zero pointer becomes null instead of a wrapper around nothing; any other pointer
         // reuses a pooled wrapper where one exists.
@@ -78,7 +77,7 @@ public static class IValueNodeObjectExtensions
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>>>(intPtr);
+            result = Il2CppObjectPool.Get<Il2CppCollections.IEnumerable<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>>>(ptr);
         }
         return result;
     }
@@ -104,8 +103,8 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[3];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(key);
-        *(nint*)((nint)array + 2 * sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(defualtValue);
+        array[1] = IL2CPP.ManagedStringToIl2Cpp(key);
+        array[2] = IL2CPP.ManagedStringToIl2Cpp(defualtValue);
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectValueOrDefault_Public_Static_String_JsonNode_String_String_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The returned native string is converted back to a managed string, so the result is a
@@ -120,7 +119,7 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[2];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(key);
+        array[1] = IL2CPP.ManagedStringToIl2Cpp(key);
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectItem_Public_Static_JsonNode_JsonNode_String_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The JsonNode return is boxed, and this wraps that box without checking for a zero
@@ -135,7 +134,7 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[2];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
+        array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectItem_Public_Static_JsonNode_JsonNode_Utf8String_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // Same as the text-key overload: the boxed result is wrapped directly.
@@ -149,7 +148,7 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[2];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
+        array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(key));
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsKey_Public_Static_Boolean_JsonNode_Utf8String_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The bool result comes back boxed and is read from the box's data.
@@ -163,7 +162,7 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[2];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(key);
+        array[1] = IL2CPP.ManagedStringToIl2Cpp(key);
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsKey_Public_Static_Boolean_JsonNode_String_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -176,7 +175,7 @@ public static class IValueNodeObjectExtensions
         var il2CppException = IntPtr.Zero;
         var array = stackalloc IntPtr[2];
         array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(self));
-        *(nint*)((nint)array + 1 * sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(node));
+        array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(node));
         var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KeyOf_Public_Static_Utf8String_JsonNode_JsonNode_0, IntPtr.Zero, (void**)array, ref il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The boxed Utf8String result is wrapped without a zero-pointer check.
@@ -337,7 +336,6 @@ public static class IValueNodeObjectExtensions
                 // be zero.
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-                IntPtr intPtr = ptr;
                 Il2CppSystem.Object result;
                 if (ptr == (IntPtr)0)
                 {
@@ -345,7 +343,7 @@ public static class IValueNodeObjectExtensions
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
                 }
                 return result;
             }
@@ -358,7 +356,6 @@ public static class IValueNodeObjectExtensions
             var il2CppException = IntPtr.Zero;
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_JsonNode_JsonNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-            IntPtr intPtr = ptr;
             Il2CppCollections.IEnumerator<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>> result;
             if (ptr == (IntPtr)0)
             {
@@ -366,7 +363,7 @@ public static class IValueNodeObjectExtensions
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppCollections.IEnumerator<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>>>(intPtr);
+                result = Il2CppObjectPool.Get<Il2CppCollections.IEnumerator<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>>>(ptr);
             }
             return result;
         }
@@ -379,7 +376,6 @@ public static class IValueNodeObjectExtensions
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-            IntPtr intPtr = ptr;
             Il2CppSystem.Collections.IEnumerator result;
             if (ptr == (IntPtr)0)
             {
@@ -387,7 +383,7 @@ public static class IValueNodeObjectExtensions
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
             }
             return result;
         }

@@ -157,7 +157,7 @@ namespace Il2CppUniJSON
                 // The write must go through the GC write barrier. A plain pointer store could
                 // leave the collector unaware of the new reference, so the referenced object might
                 // be freed or moved.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_w)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr) ((byte*) objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_w)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -435,22 +435,21 @@ namespace Il2CppUniJSON
                     // The static field is copied into a local pointer. A zero value means it has
                     // not been set yet, and it is returned as null.
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*) (&intPtr));
-                    IntPtr intPtr2 = intPtr;
                     __c result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr == (IntPtr) 0)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<__c>(intPtr2);
+                        result = Il2CppObjectPool.Get<__c>(intPtr);
                     }
                     return result;
                 }
                 set
                 {
                     // A null value stores a zero pointer, which clears the static field.
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -460,9 +459,8 @@ namespace Il2CppUniJSON
                 {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__10_0, (void*) (&intPtr));
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<int, char> result;
-                    if (intPtr2 == (IntPtr) 0)
+                    if (intPtr == (IntPtr) 0)
                     {
                         result = null;
                     }
@@ -470,13 +468,13 @@ namespace Il2CppUniJSON
                     {
                         // The delegate wrapper points at the native delegate object and does not
                         // copy it.
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, char>>(intPtr2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, char>>(intPtr);
                     }
                     return result;
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__10_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__10_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

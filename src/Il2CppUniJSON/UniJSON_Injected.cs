@@ -170,7 +170,7 @@ public static class StringExtensions
         IntPtr* args = stackalloc IntPtr[1];
         // The native method takes this parameter by value, so the call gets a pointer to the
         // unboxed data rather than to the object itself. Null is rejected before the call.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)json));
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(json));
         IntPtr exception;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_Utf8String_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -194,7 +194,7 @@ public static class StringExtensions
         IntPtr* args = stackalloc IntPtr[1];
         // The segment is passed by value, like the Utf8String overload, so it is unboxed first. A
         // null segment object fails here, before any native code runs.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)bytes));
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
         IntPtr exception;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseAsJson_Public_Static_JsonNode_ArraySegment_1_Byte_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

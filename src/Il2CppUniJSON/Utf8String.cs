@@ -23,13 +23,13 @@ public sealed class Utf8String : Il2CppSystem.ValueType
             // This call is kept only for its null check: it throws before any native work starts
             // if the wrapper has no native object behind it. Its return value is thrown away, and
             // the pointer is fetched again for the call itself.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
             // The native method works on the unboxed struct data, not the box header, so the
             // instance pointer has to be unboxed before the call. The result comes back boxed, and
             // the unbox on return reads the raw int out of it.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ByteLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ByteLength_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -39,10 +39,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586161, RefRangeEnd = 586164, XrefRangeStart = 586154, XrefRangeEnd = 586161, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Utf8Iterator GetIterator()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIterator_Public_Utf8Iterator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIterator_Public_Utf8Iterator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The iterator wraps the boxed pointer the native call returns, so the iterator wrapper
         // accepts a raw native pointer in the same way this class does.
@@ -53,11 +53,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586164, XrefRangeEnd = 586200, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe int CompareTo(Utf8String other)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)other)));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -69,8 +69,8 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)bytes)));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ArraySegment_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -81,8 +81,8 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)bytes));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(bytes);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,7 +109,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(src);
         // The second argument goes into slot 1 of the argument block. Slot order has to follow the
         // native parameter order, string first and byte array second.
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)bytes));
+        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(bytes);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_From_Public_Static_Utf8String_String_Il2CppStructArray_1_Byte_0, (IntPtr)0, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
@@ -119,11 +119,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586291, XrefRangeEnd = 586328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Utf8String Concat(Utf8String rhs)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)rhs)));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Concat_Public_Utf8String_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rhs));
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Concat_Public_Utf8String_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }
@@ -132,10 +132,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586345, RefRangeEnd = 586347, XrefRangeStart = 586328, XrefRangeEnd = 586345, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe string ToString()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result is a runtime string, which is turned into a managed System.String
         // before it is returned.
@@ -146,10 +146,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586362, RefRangeEnd = 586369, XrefRangeStart = 586347, XrefRangeEnd = 586362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe string ToAscii()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToAscii_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToAscii_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(ptr);
     }
@@ -160,10 +160,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 586376, RefRangeEnd = 586377, XrefRangeStart = 586369, XrefRangeEnd = 586376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -173,11 +173,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586377, XrefRangeEnd = 586400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool StartsWith(Utf8String rhs)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)rhs)));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWith_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rhs));
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartsWith_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -186,11 +186,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586400, XrefRangeEnd = 586431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool EndsWith(Utf8String rhs)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)rhs)));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndsWith_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rhs));
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndsWith_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -199,10 +199,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586504, RefRangeEnd = 586505, XrefRangeStart = 586490, XrefRangeEnd = 586504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Utf8String TrimStart()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimStart_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimStart_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }
@@ -211,10 +211,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586529, RefRangeEnd = 586530, XrefRangeStart = 586505, XrefRangeEnd = 586529, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Utf8String TrimEnd()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimEnd_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrimEnd_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }
@@ -223,10 +223,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586530, XrefRangeEnd = 586535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Utf8String Trim()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trim_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trim_Public_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }
@@ -235,11 +235,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586535, XrefRangeEnd = 586541, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool Equals(Il2CppSystem.Object obj)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)obj));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -250,8 +250,8 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)x)));
-        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)y)));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
         // This operator and != each call their own native operator, so a consistent result between
         // them rests on the native code.
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
@@ -265,8 +265,8 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)x)));
-        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)y)));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
+        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -276,11 +276,11 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 586587, RefRangeEnd = 586595, XrefRangeStart = 586564, XrefRangeEnd = 586587, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool Equals(Utf8String other)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)other)));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Boolean_Utf8String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -289,10 +289,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586595, XrefRangeEnd = 586603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe int GetHashCode()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -303,8 +303,8 @@ public sealed class Utf8String : Il2CppSystem.ValueType
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)l)));
-        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)r)));
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
+        intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(r));
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Addition_Public_Static_Utf8String_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
@@ -316,10 +316,10 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 586618, XrefRangeEnd = 586629, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInt_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this))), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInt_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -479,7 +479,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         {
             // A null value becomes a zero pointer through Il2CppObjectBaseToPtr, which clears the
             // native static field.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Encoding, (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)value)));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Encoding, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -491,7 +491,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
             // plus the field offset read from the runtime. Boxing that address produces a separate
             // native object, so changes made through the returned segment do not write back into
             // this string.
-            IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bytes));
+            IntPtr ptr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bytes));
             return new Il2CppSystem.ArraySegment<byte>(IL2CPP.il2cpp_value_box((IntPtr)Il2CppClassPointerStore<Il2CppSystem.ArraySegment<byte>>.NativeClassPtr, ptr));
         }
     }
@@ -509,7 +509,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
             void* intPtr = null;
             // This reference type is passed as is, with no unboxing, unlike the value-type calls
             // in the outer class.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(object)this)), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -553,7 +553,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
             
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -572,7 +572,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
             
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__12_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)(object)value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__12_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

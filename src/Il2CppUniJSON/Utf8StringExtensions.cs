@@ -330,7 +330,6 @@ public static class Utf8StringExtensions
                 IntPtr* parameters = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 // A zero pointer maps to null here, while the object pool is only asked for
                 // wrappers of real objects.
@@ -342,7 +341,7 @@ public static class Utf8StringExtensions
                 {
                     // Current as an object is the boxed piece. The pool returns a wrapper for that
                     // box.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
 
                 return result;
@@ -362,7 +361,6 @@ public static class Utf8StringExtensions
             IntPtr* parameters = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UniJSON_Utf8String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Utf8String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IEnumerator<Utf8String> result;
             // Zero means no enumerator; only a nonzero pointer is wrapped.
             if (intPtr == (nint)0)
@@ -371,7 +369,7 @@ public static class Utf8StringExtensions
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Utf8String>>(intPtr2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Utf8String>>(intPtr);
             }
 
             return result;
@@ -389,7 +387,6 @@ public static class Utf8StringExtensions
             IntPtr* parameters = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.IEnumerator result;
             if (intPtr == (nint)0)
             {
@@ -397,7 +394,7 @@ public static class Utf8StringExtensions
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
             }
 
             return result;

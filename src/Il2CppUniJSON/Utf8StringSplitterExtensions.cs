@@ -35,12 +35,11 @@ namespace Il2CppUniJSON
         {
             IntPtr exception;
             IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)src));
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppUniJSON.Utf8StringSplitterExtensions.NativeMethodInfoPtr_SplitInteger_Public_Static_Utf8String_Utf8String_0, IntPtr.Zero, (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
             // The result comes back as a boxed object pointer, which is wrapped directly.
-            return new Utf8String(intPtr3);
+            return new Utf8String(intPtr2);
         }
     }
 }

@@ -57,9 +57,8 @@ public abstract class GltfDeserializer : Il2CppSystem.Object
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_VRMC_materials_hdr_emissiveMultiplier_JsonNode_0, IntPtr.Zero, (void**)args, ref intPtr);
 		// A native exception is rethrown here, before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr pointer = intPtr2;
-		// A zero pointer becomes null; otherwise the pooled managed wrapper for that object is
+		// A zero intPtr2 becomes null; otherwise the pooled managed wrapper for that object is
 		// returned.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.VRMC_materials_hdr_emissiveMultiplier.VRMC_materials_hdr_emissiveMultiplier>(pointer);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppUniGLTF.Extensions.VRMC_materials_hdr_emissiveMultiplier.VRMC_materials_hdr_emissiveMultiplier>(intPtr2);
 	}
 }
