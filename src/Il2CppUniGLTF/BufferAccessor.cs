@@ -489,18 +489,18 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
+                IntPtr value = default(IntPtr);
                 // Static fields are read by copying their value out; a zero value means the field
                 // is still unset.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&utf8Str));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
                 __c result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<__c>(utf8Str);
+                    result = Il2CppObjectPool.Get<__c>(value);
                 }
                 return result;
             }
@@ -516,16 +516,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, (void*)(&value));
                 Il2CppSystem.Func<int, ushort> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ushort>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ushort>>(value);
                 }
                 return result;
             }
@@ -541,16 +541,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&value));
                 Il2CppSystem.Func<byte, int> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(value);
                 }
                 return result;
             }
@@ -564,16 +564,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_1, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_1, (void*)(&value));
                 Il2CppSystem.Func<ushort, int> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(value);
                 }
                 return result;
             }
@@ -587,16 +587,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_0, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_0, (void*)(&value));
                 Il2CppSystem.Func<Byte4, Vector4> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, Vector4>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, Vector4>>(value);
                 }
                 return result;
             }
@@ -610,16 +610,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_1, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_1, (void*)(&value));
                 Il2CppSystem.Func<UShort4, Vector4> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<UShort4, Vector4>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<UShort4, Vector4>>(value);
                 }
                 return result;
             }
@@ -633,16 +633,16 @@ public class BufferAccessor : Il2CppSystem.Object
         {
             get
             {
-                IntPtr utf8Str = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&utf8Str));
+                IntPtr value = default(IntPtr);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&value));
                 Il2CppSystem.Func<Byte4, SkinJoints> result;
-                if (utf8Str == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, SkinJoints>>(utf8Str);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<Byte4, SkinJoints>>(value);
                 }
                 return result;
             }
