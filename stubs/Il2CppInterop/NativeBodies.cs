@@ -1,5 +1,5 @@
 // Part of the IL2CPP runtime stand-in: the table of native method bodies. The game's compiled code
-// is not here; the few bodies the hand-written jobs need live in stubs/Native, each a static method
+// is not here; the few bodies the hand-written code needs live in stubs/Native, each a static method
 // marked [NativeMethod] with the class and token (or name and signature) it serves.
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 namespace UniGLTF.Tests
 {
     /// <summary>
-    /// Jobs 7, 8 and 10: texture descriptors and joint indices read from a glTF built through the
+    /// Texture descriptors and joint indices read from a glTF built through the
     /// proxies, and export validation messages.
     /// </summary>
     public class GltfDataTests

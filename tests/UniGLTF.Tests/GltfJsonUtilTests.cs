@@ -10,7 +10,7 @@ using Il2CppJson = Il2CppUniJSON;
 namespace UniGLTF.Tests
 {
     /// <summary>
-    /// Jobs 11 and 12: used-extension detection and extension import, through the JSON native bodies.
+    /// Used-extension detection and extension import, through the JSON native bodies.
     /// </summary>
     public class GltfJsonUtilTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace UniGLTF.Tests
 {
-    // Job 3: mesh integration.
+    // Mesh integration.
     public class MeshIntegratorUtilityTests
     {
         static GameObject Child(Transform parent, string name)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace UniGLTF.Tests
 {
-    // Job 4: object tree comparison.
+    // Object tree comparison.
     public class MonoBehaviourComparatorTests
     {
         static GameObject Tree(string leafName)

@@ -7,7 +7,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 namespace UniGLTF.Tests
 {
     /// <summary>
-    /// Job 14: glTF data objects built and filled through the stand-in runtime's objects and fields.
+    /// The glTF data objects built and filled through the stand-in runtime's objects and fields.
     /// </summary>
     public class ProxyTests
     {

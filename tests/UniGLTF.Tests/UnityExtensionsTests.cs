@@ -5,7 +5,7 @@ using Xunit;
 
 namespace UniGLTF.Tests
 {
-    // Job 1: geometry helpers.
+    // Geometry helpers.
     public class UnityExtensionsGeometryTests
     {
         [Fact]
@@ -54,7 +54,7 @@ namespace UniGLTF.Tests
         }
     }
 
-    // Job 2: transform hierarchy helpers.
+    // Transform hierarchy helpers.
     public class UnityExtensionsHierarchyTests
     {
         static Transform Child(Transform parent, string name)
