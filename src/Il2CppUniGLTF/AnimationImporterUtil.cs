@@ -69,7 +69,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         // The argument block lives on the stack, so its pointers are only valid for this one call.
         var __args = stackalloc void*[1] { (void*)__arg0 };
         // The instance pointer is zero because the native method is static.
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_GetTangentMode_Private_Static_TangentMode_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_GetTangentMode_Private_Static_TangentMode_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         // A native exception is rethrown here as a managed exception, before the result is
         // touched.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -102,7 +102,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __args = stackalloc void*[8] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5, (void*)__arg6, (void*)__arg7 };
         // No result is read back because the native method returns nothing. The clip is changed in
         // place.
-        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetAnimationCurve_Public_Static_Void_AnimationClip_String_Il2CppStringArray_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_String_Type_ReverseFunc_0, (IntPtr)0, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetAnimationCurve_Public_Static_Void_AnimationClip_String_Il2CppStringArray_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_String_Type_ReverseFunc_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -120,7 +120,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(root);
         var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(target);
         var __args = stackalloc void*[3] { (void*)__arg0, (void*)__arg1, (void*)__arg2 };
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Public_Static_String_List_1_glTFNode_glTFNode_glTFNode_0, (IntPtr)0, (void**)__args, out var __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Public_Static_String_List_1_glTFNode_glTFNode_glTFNode_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero native string converts to null, so callers must allow for a null path.
         return IL2CPP.Il2CppStringToManaged(__result);
@@ -141,7 +141,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(target);
         var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(path);
         var __args = stackalloc void*[4] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3 };
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Private_Static_String_List_1_glTFNode_glTFNode_glTFNode_List_1_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_RelativePathFrom_Private_Static_String_List_1_glTFNode_glTFNode_glTFNode_List_1_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return IL2CPP.Il2CppStringToManaged(__result);
     }
@@ -163,7 +163,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         // A null root reaches native code as a zero pointer instead of throwing here.
         var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(root);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_ConvertAnimationClipAsync_Public_Static_Task_1_AnimationClip_GltfData_glTFAnimation_IAxisInverter_IAwaitCaller_glTFNode_0, (IntPtr)0, (void**)__args, out var __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_ConvertAnimationClipAsync_Public_Static_Task_1_AnimationClip_GltfData_glTFAnimation_IAxisInverter_IAwaitCaller_glTFNode_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero result maps to null instead of a wrapper around a zero pointer.
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<UnityEngine.AnimationClip>>(__result);
@@ -186,7 +186,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg5 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[6] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5 };
-        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetTranslationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetTranslationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -207,7 +207,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg5 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[6] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4, (void*)__arg5 };
-        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetRotationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetRotationAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_IAxisInverter_glTFAnimationChannel_AnimationClip_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -227,7 +227,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg4 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
-        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetScaleAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetScaleAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -247,7 +247,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(clip);
         var __arg4 = IL2CPP.ManagedStringToIl2Cpp(relativePath);
         var __args = stackalloc void*[5] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3, (void*)__arg4 };
-        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetBlendShapeAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, (IntPtr)0, (void**)__args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_SetBlendShapeAnimationCurve_Private_Static_Void_GltfData_glTFAnimation_glTFAnimationChannel_AnimationClip_String_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -263,7 +263,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
     {
         var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(gltf);
         var __args = stackalloc void*[1] { (void*)__arg0 };
-        var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_EnumerateSubAssetKeys_Public_Static_IEnumerable_1_SubAssetKey_glTF_0, (IntPtr)0, (void**)__args, out var __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.NativeMethodInfoPtr_EnumerateSubAssetKeys_Public_Static_IEnumerable_1_SubAssetKey_glTF_0, IntPtr.Zero, (void**)__args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Native code could hand back a zero pointer, so the result is mapped to null rather than
         // wrapped.
@@ -336,7 +336,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetScaleAnimationCurve_b__11_0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetScaleAnimationCurve_b__11_0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A null native array comes back as null, not as an empty array.
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
@@ -354,7 +354,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             var __arg0 = IL2CPP.ManagedStringToIl2Cpp(x);
             var __args = stackalloc void*[1] { (void*)__arg0 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native bool arrives boxed and is read straight out of the box.
             return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)__result);
@@ -372,7 +372,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             var __arg0 = IL2CPP.ManagedStringToIl2Cpp(x);
             var __args = stackalloc void*[1] { (void*)__arg0 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -390,7 +390,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_2_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c.NativeMethodInfoPtr__SetBlendShapeAnimationCurve_b__12_2_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
         }
@@ -503,7 +503,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass9_0.NativeMethodInfoPtr__SetTranslationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass9_0.NativeMethodInfoPtr__SetTranslationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
         }
@@ -575,7 +575,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(values);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass10_0.NativeMethodInfoPtr__SetRotationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.__c__DisplayClass10_0.NativeMethodInfoPtr__SetRotationAnimationCurve_b__0_Internal_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
         }
@@ -624,7 +624,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(current);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtr(last);
             var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
         }
@@ -644,7 +644,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             var __arg2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
             var __arg3 = IL2CPP.Il2CppObjectBaseToPtr(@object);
             var __args = stackalloc void*[4] { (void*)__arg0, (void*)__arg1, (void*)__arg2, (void*)__arg3 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(__result);
         }
@@ -661,7 +661,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(result);
             var __args = stackalloc void*[1] { (void*)__arg0 };
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStructArray_1_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil.ReverseFunc.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Il2CppStructArray_1_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result);
         }
@@ -782,15 +782,15 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             // A plain int field is read and written directly, with no write barrier, because it
             // holds no reference.
-            get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___1__state));
+            get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___1__state));
 
-            set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___1__state)) = value;
+            set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___1__state)) = value;
         }
 
         public Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<UnityEngine.AnimationClip> __t__builder
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___t__builder);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___t__builder);
                 // This returns a boxed copy of the builder. Changes made through the returned
                 // value do not reach this instance.
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<UnityEngine.AnimationClip>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<UnityEngine.AnimationClip>>.NativeClassPtr, __pointer));
@@ -800,7 +800,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public glTFAnimation animation
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_animation);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_animation);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<glTFAnimation>(*(IntPtr*)__pointer);
             }
 
@@ -813,7 +813,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public GltfData data
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_data);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_data);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GltfData>(*(IntPtr*)__pointer);
             }
 
@@ -826,7 +826,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public glTFNode root
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_root);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_root);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<glTFNode>(*(IntPtr*)__pointer);
             }
 
@@ -839,7 +839,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public IAxisInverter inverter
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_inverter);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_inverter);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IAxisInverter>(*(IntPtr*)__pointer);
             }
 
@@ -852,7 +852,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public Il2CppVRMShaders.IAwaitCaller awaitCaller
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_awaitCaller);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr_awaitCaller);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppVRMShaders.IAwaitCaller>(*(IntPtr*)__pointer);
             }
 
@@ -865,7 +865,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public UnityEngine.AnimationClip _clip_5__2
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr__clip_5__2);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr__clip_5__2);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.AnimationClip>(*(IntPtr*)__pointer);
             }
 
@@ -878,7 +878,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public Il2CppSystem.Collections.Generic.List<glTFAnimationChannel>.Enumerator __7__wrap2
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___7__wrap2);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___7__wrap2);
                 // The enumerator is copied out. Advancing the copy leaves the stored enumerator
                 // where it was.
                 return new Il2CppSystem.Collections.Generic.List<glTFAnimationChannel>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<glTFAnimationChannel>.Enumerator>.NativeClassPtr, __pointer));
@@ -888,7 +888,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public Il2CppSystem.Runtime.CompilerServices.TaskAwaiter __u__1
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___u__1);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._ConvertAnimationClipAsync_d__8.NativeFieldInfoPtr___u__1);
                 // The awaiter is a copy as well, so it cannot be used to change the stored
                 // awaiter.
                 return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, __pointer));
@@ -962,7 +962,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public unsafe bool MoveNext()
         {
             var __args = (void**)0;
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // True means a new key is ready in Current. False means the sequence has ended.
             return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)__result);
@@ -987,7 +987,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 var __args = (void**)0;
-                var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VRMShaders_SubAssetKey__get_Current_Private_Virtual_Final_New_get_SubAssetKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_VRMShaders_SubAssetKey__get_Current_Private_Virtual_Final_New_get_SubAssetKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The key is a value type, so the returned pointer is wrapped directly and no null
                 // check is applied.
@@ -1021,7 +1021,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
                 MetadataInitFlagRva = 0)]
             get {
                 var __args = (void**)0;
-                var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // This goes through the non-generic interface, so the key comes back boxed as an
                 // object.
@@ -1040,7 +1040,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppVRMShaders.SubAssetKey> System_Collections_Generic_IEnumerable_VRMShaders_SubAssetKey__GetEnumerator()
         {
             var __args = (void**)0;
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VRMShaders_SubAssetKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SubAssetKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_VRMShaders_SubAssetKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SubAssetKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Each call may return a separate enumerator, so two loops over the same sequence do
             // not share a position.
@@ -1058,7 +1058,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             var __args = (void**)0;
-            var __result = (IntPtr)IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
         }
@@ -1069,15 +1069,15 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
 
         public int __1__state
         {
-            get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___1__state));
+            get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___1__state));
 
-            set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___1__state)) = value;
+            set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___1__state)) = value;
         }
 
         public Il2CppVRMShaders.SubAssetKey __2__current
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___2__current);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___2__current);
                 // The key is copied into a new box, so later steps do not change a value that has
                 // already been read.
                 return new Il2CppVRMShaders.SubAssetKey(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppVRMShaders.SubAssetKey>.NativeClassPtr, __pointer));
@@ -1086,15 +1086,15 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
 
         public int __l__initialThreadId
         {
-            get => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___l__initialThreadId));
+            get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___l__initialThreadId));
 
-            set => *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___l__initialThreadId)) = value;
+            set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___l__initialThreadId)) = value;
         }
 
         public glTF gltf
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr_gltf);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr_gltf);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<glTF>(*(IntPtr*)__pointer);
             }
 
@@ -1111,7 +1111,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public glTF __3__gltf
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___3__gltf);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___3__gltf);
                 return *(IntPtr*)__pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<glTF>(*(IntPtr*)__pointer);
             }
 
@@ -1124,7 +1124,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         public Il2CppSystem.Collections.Generic.List<glTFAnimation>.Enumerator __7__wrap1
         {
             get {
-                var __pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___7__wrap1);
+                var __pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationImporterUtil._EnumerateSubAssetKeys_d__13.NativeFieldInfoPtr___7__wrap1);
                 // This returns a copy of the list enumerator taken at the moment of reading.
                 return new Il2CppSystem.Collections.Generic.List<glTFAnimation>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<glTFAnimation>.Enumerator>.NativeClassPtr, __pointer));
             }

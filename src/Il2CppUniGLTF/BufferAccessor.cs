@@ -364,7 +364,7 @@ public class BufferAccessor : Il2CppSystem.Object
             // Reference fields must be written through the GC write barrier so the native
             // collector sees the new reference; a plain pointer store could let the object be
             // collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArrayManager_k__BackingField)), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ArrayManager_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe global::Unity.Collections.NativeArray<byte> _Bytes_k__BackingField

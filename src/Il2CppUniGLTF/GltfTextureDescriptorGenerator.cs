@@ -74,7 +74,7 @@ namespace Il2CppUniGLTF
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero result from the native call maps to null; otherwise the object pool hands
             // back a wrapper for the returned pointer.
-            return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppVRMShaders.TextureDescriptorSet>(ptr);
+            return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppVRMShaders.TextureDescriptorSet>(ptr);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 604525, XrefRangeEnd = 604531, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -85,11 +85,11 @@ namespace Il2CppUniGLTF
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
             // Static native method, so the instance pointer passed is zero.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateAllTextures_Private_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_0, (IntPtr)0, (void**)ptr, out intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnumerateAllTextures_Private_Static_IEnumerable_1_ValueTuple_2_SubAssetKey_TextureDescriptor_GltfData_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is the native iterator object, typed as the enumerable interface; nothing
             // is enumerated until it is stepped through.
-            return (ptr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr2);
+            return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr2);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_data));
                 IntPtr intPtr = *(IntPtr*)(void*)value;
-                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
             }
             set
             {
@@ -125,7 +125,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__textureDescriptorSet));
                 IntPtr intPtr = *(IntPtr*)(void*)value;
-                return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppVRMShaders.TextureDescriptorSet>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppVRMShaders.TextureDescriptorSet>(intPtr);
             }
             set
             {
@@ -274,7 +274,7 @@ namespace Il2CppUniGLTF
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Non-generic Current returns the same item as a boxed object, or null for a
                     // zero pointer.
-                    return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Il2CppUniGLTF
                 IntPtr* objects = null;
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_ValueTuple_2_SubAssetKey_TextureDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objects, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr);
+                return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(ptr);
             }
 
             /// <summary>
@@ -303,7 +303,7 @@ namespace Il2CppUniGLTF
                 IntPtr* objects = null;
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)objects, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return (ptr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+                return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
             }
 
             /// <summary>
@@ -359,7 +359,7 @@ namespace Il2CppUniGLTF
                 {
                     IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
                     IntPtr intPtr = *(IntPtr*)(void*)value;
-                    return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
                 }
                 set
                 {
@@ -376,7 +376,7 @@ namespace Il2CppUniGLTF
                 {
                     IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__data));
                     IntPtr intPtr = *(IntPtr*)(void*)value;
-                    return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GltfData>(intPtr);
                 }
                 set
                 {
@@ -405,7 +405,7 @@ namespace Il2CppUniGLTF
                     IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
                     IntPtr intPtr = *(IntPtr*)(void*)value;
                     // A zero pointer in the field comes back as null instead of a wrapper.
-                    return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.ValueTuple<Il2CppVRMShaders.SubAssetKey, Il2CppVRMShaders.TextureDescriptor>>>(intPtr);
                 }
                 set
                 {

@@ -51,7 +51,7 @@ public abstract class GltfUtility : Object
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(materialGenerator);
 		// The target is static, so the instance pointer is zero. Any native exception comes back
 		// through the out pointer instead of unwinding into managed code.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Static_Task_1_RuntimeGltfInstance_String_IAwaitCaller_IMaterialDescriptorGenerator_0, (nint)0, (void**)arguments, out intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Static_Task_1_RuntimeGltfInstance_String_IAwaitCaller_IMaterialDescriptorGenerator_0, nint.Zero, (void**)arguments, out intPtr);
 		// Turns a native exception into a managed one before the result is used, so a failed call
 		// never returns a task.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -89,7 +89,7 @@ public abstract class GltfUtility : Object
 		arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(materialGenerator);
 		// Same static invoke pattern as LoadAsync, with a zero instance pointer and exceptions
 		// returned through the out pointer.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBytesAsync_Public_Static_Task_1_RuntimeGltfInstance_String_Il2CppStructArray_1_Byte_IAwaitCaller_IMaterialDescriptorGenerator_0, (nint)0, (void**)arguments, out intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadBytesAsync_Public_Static_Task_1_RuntimeGltfInstance_String_Il2CppStructArray_1_Byte_IAwaitCaller_IMaterialDescriptorGenerator_0, nint.Zero, (void**)arguments, out intPtr);
 		// Raises any native failure before the returned pointer is looked at.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		Il2CppSystem.Threading.Tasks.Task<RuntimeGltfInstance> task;

@@ -102,7 +102,7 @@ namespace Il2CppUniGLTF
 				IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				glTFAttributes glTFAttributes;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					glTFAttributes = null;
 				}
@@ -145,7 +145,7 @@ namespace Il2CppUniGLTF
 				IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targets);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.List<gltfMorphTarget> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -172,7 +172,7 @@ namespace Il2CppUniGLTF
 				IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extras);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				glTFExtension result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -196,7 +196,7 @@ namespace Il2CppUniGLTF
 				IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extensions);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				glTFExtension result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

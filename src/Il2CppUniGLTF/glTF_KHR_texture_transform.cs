@@ -62,14 +62,14 @@ namespace Il2CppUniGLTF
             *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(json));
             // The method is static, so the instance pointer is zero. Any native exception comes
             // back through the out parameter instead of unwinding through managed frames.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_DeserializeFloat2_Private_Static_IEnumerable_1_Single_JsonNode_0, (IntPtr)0, (void**)intPtr2, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_DeserializeFloat2_Private_Static_IEnumerable_1_Single_JsonNode_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // A native exception is rethrown as a managed one before the return pointer is
             // touched, because that pointer is meaningless after a failure.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             Il2CppSystem.Collections.Generic.IEnumerable<float> result;
             // A zero return means a native null. It maps to a managed null instead of a wrapper
             // around address zero.
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -89,12 +89,12 @@ namespace Il2CppUniGLTF
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(json));
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_Deserialize_Private_Static_glTF_KHR_texture_transform_JsonNode_0, (IntPtr)0, (void**)intPtr2, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_Deserialize_Private_Static_glTF_KHR_texture_transform_JsonNode_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // Native exceptions surface here as managed exceptions. A zero result afterwards means
             // the native code returned null without throwing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             glTF_KHR_texture_transform result;
-            if (intPtr3 == (IntPtr)0)
+            if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
@@ -119,7 +119,7 @@ namespace Il2CppUniGLTF
             intPtr2[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scale));
             // The native method returns void, so the result pointer carries nothing. Only the
             // exception slot is checked.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_Serialize_Public_Static_Void_glTFTextureInfo_ValueTuple_2_Single_Single_ValueTuple_2_Single_Single_0, (IntPtr)0, (void**)intPtr2, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform.NativeMethodInfoPtr_Serialize_Public_Static_Void_glTFTextureInfo_ValueTuple_2_Single_Single_ValueTuple_2_Single_Single_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -182,7 +182,7 @@ namespace Il2CppUniGLTF
                 // pointer. Zero means the array is null.
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppStructArray<float> result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -226,7 +226,7 @@ namespace Il2CppUniGLTF
                 // and a non-null one gets a pooled wrapper.
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppStructArray<float> result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -377,7 +377,7 @@ namespace Il2CppUniGLTF
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     Il2CppSystem.Object result;
-                    if (intPtr3 == (IntPtr)0)
+                    if (intPtr3 == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -399,7 +399,7 @@ namespace Il2CppUniGLTF
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Single__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Il2CppSystem.Collections.Generic.IEnumerator<float> result;
-                if (intPtr3 == (IntPtr)0)
+                if (intPtr3 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -420,7 +420,7 @@ namespace Il2CppUniGLTF
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(glTF_KHR_texture_transform._DeserializeFloat2_d__6.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Il2CppSystem.Collections.IEnumerator result;
-                if (intPtr3 == (IntPtr)0)
+                if (intPtr3 == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -511,7 +511,7 @@ namespace Il2CppUniGLTF
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
                     IntPtr intPtr = *(IntPtr*)((void*)value);
                     Il2CppSystem.Collections.Generic.IEnumerator<Il2CppUniJSON.JsonNode> result;
-                    if (intPtr == (IntPtr)0)
+                    if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -133,7 +133,7 @@ public class IStore : Il2CppObjectBase
 		var intPtr = default(IntPtr);
 		// Holds the call's single argument and lives only until this method returns.
 		var array = stackalloc IntPtr[1];
-		*array = (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
+		*array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStore.NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Void_ArraySegment_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -71,7 +71,7 @@ public static class IValueNodeObjectExtensions
         Il2CppCollections.IEnumerable<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>> result;
         // A zero pointer becomes null instead of a wrapper around nothing; any other pointer
         // reuses a pooled wrapper where one exists.
-        if (ptr == (IntPtr)0)
+        if (ptr == IntPtr.Zero)
         {
             result = null;
         }
@@ -266,7 +266,7 @@ public static class IValueNodeObjectExtensions
 
                 var @object = *(nint*)intPtr;
                 Il2CppCollections.IEnumerator<JsonNode> result;
-                if (@object == (IntPtr)0)
+                if (@object == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -337,7 +337,7 @@ public static class IValueNodeObjectExtensions
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 Il2CppSystem.Object result;
-                if (ptr == (IntPtr)0)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -357,7 +357,7 @@ public static class IValueNodeObjectExtensions
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_JsonNode_JsonNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             Il2CppCollections.IEnumerator<Il2CppCollections.KeyValuePair<JsonNode, JsonNode>> result;
-            if (ptr == (IntPtr)0)
+            if (ptr == IntPtr.Zero)
             {
                 result = null;
             }
@@ -377,7 +377,7 @@ public static class IValueNodeObjectExtensions
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             Il2CppSystem.Collections.IEnumerator result;
-            if (ptr == (IntPtr)0)
+            if (ptr == IntPtr.Zero)
             {
                 result = null;
             }

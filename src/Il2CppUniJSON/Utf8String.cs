@@ -93,7 +93,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(src);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_From_Public_Static_Utf8String_String_0, (IntPtr)0, (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_From_Public_Static_Utf8String_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned pointer is a boxed struct, and the wrapper takes it as is without copying
         // it.
@@ -110,7 +110,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         // The second argument goes into slot 1 of the argument block. Slot order has to follow the
         // native parameter order, string first and byte array second.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(bytes);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_From_Public_Static_Utf8String_String_Il2CppStructArray_1_Byte_0, (IntPtr)0, (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_From_Public_Static_Utf8String_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }
@@ -254,7 +254,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
         // This operator and != each call their own native operator, so a consistent result between
         // them rests on the native code.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Utf8String_Utf8String_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -267,7 +267,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
         intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Utf8String_Utf8String_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -305,7 +305,7 @@ public sealed class Utf8String : Il2CppSystem.ValueType
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
         intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(r));
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Addition_Public_Static_Utf8String_Utf8String_Utf8String_0, (IntPtr)0, (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Addition_Public_Static_Utf8String_Utf8String_Utf8String_0, IntPtr.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Utf8String(ptr);
     }

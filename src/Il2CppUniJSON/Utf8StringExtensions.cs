@@ -70,8 +70,8 @@ public static class Utf8StringExtensions
         // zero.
         IntPtr* parameters = stackalloc IntPtr[2]
         {
-            (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)),
-            (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(dst)
+            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)),
+            IL2CPP.Il2CppObjectBaseToPtr(dst)
         };
         // Static method, so the instance argument is IntPtr.Zero. Argument order must match the
         // native signature: the slice first, then the stream.
@@ -87,7 +87,7 @@ public static class Utf8StringExtensions
     {
         nint exception;
         // The slice is passed by pointer to its unboxed data, the same way as in WriteTo.
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirst_Public_Static_Utf8Iterator_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The iterator is a value type and comes back boxed; the wrapper keeps that box, so
@@ -102,7 +102,7 @@ public static class Utf8StringExtensions
         nint exception;
         // Whether bad text, empty text or an out-of-range number throws is decided natively. Such
         // an error arrives through the exception check below, never as a sentinel return value.
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSByte_Public_Static_SByte_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Value-type results come back as a boxed object. Unboxing gives the address of the raw
@@ -116,7 +116,7 @@ public static class Utf8StringExtensions
     public static unsafe short ToInt16(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToInt16_Public_Static_Int16_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Read as 16 bits. The box holds exactly a short.
@@ -128,7 +128,7 @@ public static class Utf8StringExtensions
     public static unsafe int ToInt32(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToInt32_Public_Static_Int32_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Read as 32 bits, matching the native int return.
@@ -140,7 +140,7 @@ public static class Utf8StringExtensions
     public static unsafe long ToInt64(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToInt64_Public_Static_Int64_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Read as 64 bits, matching the native long return.
@@ -152,7 +152,7 @@ public static class Utf8StringExtensions
     public static unsafe byte ToByte(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToByte_Public_Static_Byte_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Single-byte read. The native byte result is unsigned.
@@ -164,7 +164,7 @@ public static class Utf8StringExtensions
     public static unsafe ushort ToUInt16(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUInt16_Public_Static_UInt16_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unsigned 16-bit read. A signed read here would turn values of 32768 and above negative.
@@ -176,7 +176,7 @@ public static class Utf8StringExtensions
     public static unsafe uint ToUInt32(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUInt32_Public_Static_UInt32_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unsigned 32-bit read.
@@ -188,7 +188,7 @@ public static class Utf8StringExtensions
     public static unsafe ulong ToUInt64(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUInt64_Public_Static_UInt64_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unsigned 64-bit read.
@@ -200,7 +200,7 @@ public static class Utf8StringExtensions
     public static unsafe float ToSingle(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSingle_Public_Static_Single_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Read as a 4-byte float, not as a double.
@@ -212,7 +212,7 @@ public static class Utf8StringExtensions
     public static unsafe double ToDouble(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToDouble_Public_Static_Double_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Read as an 8-byte double.
@@ -224,7 +224,7 @@ public static class Utf8StringExtensions
     public static unsafe Utf8String GetLine(this Utf8String src)
     {
         nint exception;
-        IntPtr* parameters = stackalloc IntPtr[1] { (IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src)) };
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLine_Public_Static_Utf8String_Utf8String_0, IntPtr.Zero, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result is a boxed slice. It is wrapped directly, without a null check, because a
@@ -333,7 +333,7 @@ public static class Utf8StringExtensions
                 Il2CppSystem.Object result;
                 // A zero pointer maps to null here, while the object pool is only asked for
                 // wrappers of real objects.
-                if (intPtr == (nint)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -363,7 +363,7 @@ public static class Utf8StringExtensions
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.IEnumerator<Utf8String> result;
             // Zero means no enumerator; only a nonzero pointer is wrapped.
-            if (intPtr == (nint)0)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
@@ -388,7 +388,7 @@ public static class Utf8StringExtensions
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.IEnumerator result;
-            if (intPtr == (nint)0)
+            if (intPtr == IntPtr.Zero)
             {
                 result = null;
             }
