@@ -144,7 +144,7 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 				nint value = default(IntPtr);
 				// The native value is copied into the local, so the zero check below sees exactly
 				// what was stored.
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void**)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				// A never-assigned native field reads as zero and surfaces here as null, not as an
 				// exception.
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<TriangleUtil.__c>(value) : null;
@@ -161,7 +161,7 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			get
 			{
 				nint value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, (void**)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<byte, int>>(value) : null;
 			}
 			set
@@ -176,7 +176,7 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			get
 			{
 				nint value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, (void**)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__1_0, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<ushort, int>>(value) : null;
 			}
 			set
@@ -191,7 +191,7 @@ public abstract class TriangleUtil : Il2CppSystem.Object
 			get
 			{
 				nint value = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, (void**)(&value));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<uint, int>>(value) : null;
 			}
 			set

@@ -403,7 +403,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             get {
                 IntPtr __result;
-                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9, (void*)(&__result));
+                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimationImporterUtil.__c>(__result);
             }
 
@@ -415,7 +415,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             get {
                 IntPtr __result;
-                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__11_0, (void*)(&__result));
+                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__11_0, &__result);
                 // Each read wraps the native delegate currently stored. A zero field yields null.
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimationImporterUtil.ReverseFunc>(__result);
             }
@@ -427,7 +427,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             get {
                 IntPtr __result;
-                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_0, (void*)(&__result));
+                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_0, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(__result);
             }
 
@@ -438,7 +438,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             get {
                 IntPtr __result;
-                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_1, (void*)(&__result));
+                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_1, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<string, string>>(__result);
             }
 
@@ -449,7 +449,7 @@ public abstract unsafe class AnimationImporterUtil : Il2CppSystem.Object
         {
             get {
                 IntPtr __result;
-                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_2, (void*)(&__result));
+                IL2CPP.il2cpp_field_static_get_value(AnimationImporterUtil.__c.NativeFieldInfoPtr___9__12_2, &__result);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimationImporterUtil.ReverseFunc>(__result);
             }
 

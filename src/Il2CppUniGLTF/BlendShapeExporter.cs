@@ -78,7 +78,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 				// The static field is copied into this local before wrapping. A zero pointer reads
 				// as null, and any other value is wrapped through Il2CppObjectPool.
 				nint nativeField;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&nativeField));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &nativeField);
 				return (nativeField != 0) ? Il2CppObjectPool.Get<__c>(nativeField) : null;
 			}
 			set
@@ -97,7 +97,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			get
 			{
 				nint nativeField;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_2, (void*)(&nativeField));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_2, &nativeField);
 				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
@@ -111,7 +111,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			get
 			{
 				nint nativeField;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_3, (void*)(&nativeField));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_3, &nativeField);
 				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
@@ -125,7 +125,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			get
 			{
 				nint nativeField;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_6, (void*)(&nativeField));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_6, &nativeField);
 				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set
@@ -139,7 +139,7 @@ public abstract class BlendShapeExporter : Il2CppSystem.Object
 			get
 			{
 				nint nativeField;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_7, (void*)(&nativeField));
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_7, &nativeField);
 				return (nativeField != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, Vector3, Vector3>>(nativeField) : null;
 			}
 			set

@@ -492,7 +492,7 @@ public class BufferAccessor : Il2CppSystem.Object
                 IntPtr value = default(IntPtr);
                 // Static fields are read by copying their value out; a zero value means the field
                 // is still unset.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
                 __c result;
                 if (value == IntPtr.Zero)
                 {
@@ -517,7 +517,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__28_0, &value);
                 Il2CppSystem.Func<int, ushort> result;
                 if (value == IntPtr.Zero)
                 {
@@ -542,7 +542,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_0, &value);
                 Il2CppSystem.Func<byte, int> result;
                 if (value == IntPtr.Zero)
                 {
@@ -565,7 +565,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_1, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__29_1, &value);
                 Il2CppSystem.Func<ushort, int> result;
                 if (value == IntPtr.Zero)
                 {
@@ -588,7 +588,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_0, &value);
                 Il2CppSystem.Func<Byte4, Vector4> result;
                 if (value == IntPtr.Zero)
                 {
@@ -611,7 +611,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_1, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__30_1, &value);
                 Il2CppSystem.Func<UShort4, Vector4> result;
                 if (value == IntPtr.Zero)
                 {
@@ -634,7 +634,7 @@ public class BufferAccessor : Il2CppSystem.Object
             get
             {
                 IntPtr value = default(IntPtr);
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, &value);
                 Il2CppSystem.Func<Byte4, SkinJoints> result;
                 if (value == IntPtr.Zero)
                 {

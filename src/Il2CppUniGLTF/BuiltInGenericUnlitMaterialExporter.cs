@@ -51,7 +51,7 @@ namespace Il2CppUniGLTF
                 IntPtr result;
                 // The field stores a pointer to a native string, so its address receives that
                 // pointer rather than characters.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorFactorPropertyName, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorFactorPropertyName, &result);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
             set
@@ -70,7 +70,7 @@ namespace Il2CppUniGLTF
             get
             {
                 IntPtr result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorTexturePropertyName, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ColorTexturePropertyName, &result);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
             set
@@ -88,7 +88,7 @@ namespace Il2CppUniGLTF
             get
             {
                 IntPtr result;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CutoffPropertyName, (void*)(&result));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CutoffPropertyName, &result);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
             set

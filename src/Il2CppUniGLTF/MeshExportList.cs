@@ -249,7 +249,7 @@ namespace Il2CppUniGLTF
                     IntPtr intPtr;
                     // The static field's pointer value is copied into a local before it is
                     // wrapped, and zero maps to null.
-                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9, &intPtr);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MeshExportList.__c>(intPtr);
                 }
                 set
@@ -265,7 +265,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9__7_0, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9__7_0, &intPtr);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<MeshExportInfo, Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Material>>>(intPtr);
                 }
                 set
@@ -279,7 +279,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9__7_1, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(MeshExportList.__c.NativeFieldInfoPtr___9__7_1, &intPtr);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<UnityEngine.Material, bool>>(intPtr);
                 }
                 set

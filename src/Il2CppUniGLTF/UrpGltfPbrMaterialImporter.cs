@@ -33,7 +33,7 @@ namespace Il2CppUniGLTF
                 IntPtr num;
                 // The native call writes one pointer-sized value into num. The local must be
                 // pointer-sized or the write overruns it.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShaderName, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ShaderName, &num);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
             set
@@ -54,7 +54,7 @@ namespace Il2CppUniGLTF
             get
             {
                 int num;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SrcBlend, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SrcBlend, &num);
                 return num;
             }
         }
@@ -64,7 +64,7 @@ namespace Il2CppUniGLTF
             get
             {
                 int num;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DstBlend, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DstBlend, &num);
                 return num;
             }
         }
@@ -74,7 +74,7 @@ namespace Il2CppUniGLTF
             get
             {
                 int num;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZWrite, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZWrite, &num);
                 return num;
             }
         }
@@ -88,7 +88,7 @@ namespace Il2CppUniGLTF
             get
             {
                 int num;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Cutoff, (void*)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Cutoff, &num);
                 return num;
             }
         }
@@ -180,7 +180,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&num));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &num);
                     return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c>(num);
                 }
                 set
@@ -198,7 +198,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, (void*)(&num));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &num);
                     return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
                 }
                 set
@@ -212,7 +212,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_2, (void*)(&num));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_2, &num);
                     return  (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
                 }
                 set
@@ -226,7 +226,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_3, (void*)(&num));
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_3, &num);
                     return  (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Material>>(num);
                 }
                 set

@@ -70,10 +70,10 @@ namespace Il2CppUniGLTF
                 // Field offsets come from the runtime on each access instead of being fixed here,
                 // so layout changes in the native class are picked up as long as the field name is
                 // unchanged.
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_name));
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_name));
                 // Reads the stored string reference and copies it to a managed string; a null
                 // native reference yields null.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
@@ -84,7 +84,7 @@ namespace Il2CppUniGLTF
                 // Storing references must use the write barrier rather than a raw pointer write,
                 // otherwise a concurrent or generational collector could free or miss the
                 // referenced object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_name)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_name)), value2);
             }
         }
 
@@ -96,8 +96,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_children));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_children));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<int> result;
                 // A null native array maps to null so callers can tell an absent field from an
                 // empty one.
@@ -118,7 +118,7 @@ namespace Il2CppUniGLTF
                 IntPtr pointer = base.Pointer;
                 // Passing null stores a null reference, which clears the field.
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_children)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_children)), value2);
             }
         }
 
@@ -130,8 +130,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_matrix));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_matrix));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<float> result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -147,7 +147,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_matrix)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_matrix)), value2);
             }
         }
 
@@ -158,8 +158,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_translation));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_translation));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<float> result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -175,7 +175,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_translation)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_translation)), value2);
             }
         }
 
@@ -187,8 +187,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_rotation));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_rotation));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<float> result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -204,7 +204,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_rotation)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_rotation)), value2);
             }
         }
 
@@ -215,8 +215,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_scale));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_scale));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<float> result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -232,7 +232,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_scale)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_scale)), value2);
             }
         }
 
@@ -244,12 +244,12 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_mesh));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_mesh));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)((void*)((IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_mesh))))) = value;
+                *(int*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_mesh)) = value;
             }
         }
 
@@ -261,12 +261,12 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_skin));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_skin));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)((void*)((IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_skin))))) = value;
+                *(int*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_skin)) = value;
             }
         }
 
@@ -278,8 +278,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_weights));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_weights));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 Il2CppStructArray<float> result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -295,7 +295,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_weights)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_weights)), value2);
             }
         }
 
@@ -306,12 +306,12 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_camera));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_camera));
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)((void*)((IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_camera))))) = value;
+                *(int*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_camera)) = value;
             }
         }
 
@@ -323,8 +323,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extensions));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extensions));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 glTFExtension result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -340,7 +340,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extensions)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extensions)), value2);
             }
         }
 
@@ -352,8 +352,8 @@ namespace Il2CppUniGLTF
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extras));
-                IntPtr pointer = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extras));
+                IntPtr pointer = *(IntPtr*)intPtr;
                 glTFExtension result;
                 if (pointer == IntPtr.Zero)
                 {
@@ -369,7 +369,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr pointer = base.Pointer;
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)((void*)pointer) + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extras)), value2);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(glTFNode.NativeFieldInfoPtr_extras)), value2);
             }
         }
 

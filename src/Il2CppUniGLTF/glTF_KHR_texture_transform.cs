@@ -150,7 +150,7 @@ namespace Il2CppUniGLTF
                 // The static field holds a reference, so the native string pointer is copied into
                 // the local and then converted to a managed string. A null field gives a null
                 // string.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExtensionName, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExtensionName, &intPtr);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
             set
@@ -180,7 +180,7 @@ namespace Il2CppUniGLTF
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset);
                 // The field holds a reference to a native float array, so the slot is read as a
                 // pointer. Zero means the array is null.
-                IntPtr intPtr = *(IntPtr*)((void*)value);
+                IntPtr intPtr = *(IntPtr*)value;
                 Il2CppStructArray<float> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -209,7 +209,7 @@ namespace Il2CppUniGLTF
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotation);
                 // rotation is stored inline as a float, so reads and writes are direct and need no
                 // write barrier.
-                return *(float*)((void*)value);
+                return *(float*)value;
             }
             set
             {
@@ -224,7 +224,7 @@ namespace Il2CppUniGLTF
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scale);
                 // The scale field works the same way as offset: a null array reads back as null,
                 // and a non-null one gets a pooled wrapper.
-                IntPtr intPtr = *(IntPtr*)((void*)value);
+                IntPtr intPtr = *(IntPtr*)value;
                 Il2CppStructArray<float> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -251,7 +251,7 @@ namespace Il2CppUniGLTF
             {
                 IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texCoord);
                 // texCoord is stored inline as an int, so it is read and written directly.
-                return *(int*)((void*)value);
+                return *(int*)value;
             }
             set
             {
@@ -444,7 +444,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)((void*)value);
+                    return *(int*)value;
                 }
                 set
                 {
@@ -460,7 +460,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    return *(float*)((void*)value);
+                    return *(float*)value;
                 }
                 set
                 {
@@ -473,7 +473,7 @@ namespace Il2CppUniGLTF
                 get
                 {
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    return *(int*)((void*)value);
+                    return *(int*)value;
                 }
                 set
                 {
@@ -509,7 +509,7 @@ namespace Il2CppUniGLTF
                     // This holds the enumerator over child nodes while iteration is in progress.
                     // It may be null before the first MoveNext or after disposal.
                     IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
-                    IntPtr intPtr = *(IntPtr*)((void*)value);
+                    IntPtr intPtr = *(IntPtr*)value;
                     Il2CppSystem.Collections.Generic.IEnumerator<Il2CppUniJSON.JsonNode> result;
                     if (intPtr == IntPtr.Zero)
                     {

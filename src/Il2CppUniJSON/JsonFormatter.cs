@@ -434,7 +434,7 @@ namespace Il2CppUniJSON
                     IntPtr intPtr;
                     // The static field is copied into a local pointer. A zero value means it has
                     // not been set yet, and it is returned as null.
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*) (&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &intPtr);
                     __c result;
                     if (intPtr == (IntPtr) 0)
                     {
@@ -458,7 +458,7 @@ namespace Il2CppUniJSON
                 get
                 {
                     IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__10_0, (void*) (&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__10_0, &intPtr);
                     Il2CppSystem.Func<int, char> result;
                     if (intPtr == (IntPtr) 0)
                     {

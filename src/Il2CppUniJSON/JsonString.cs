@@ -183,7 +183,7 @@ namespace Il2CppUniJSON
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A value-type return comes back boxed. It is unboxed and read as a 32-bit int, so
             // this read relies on the native return type staying int.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr2));
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Il2CppUniJSON
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(w);
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(JsonString.NativeMethodInfoPtr_Unescape_Public_Static_Int32_Utf8String_IStore_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr2));
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace Il2CppUniJSON
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the boxed int result, which is only valid after the exception check above has
             // passed.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr2));
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace Il2CppUniJSON
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(w);
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(JsonString.NativeMethodInfoPtr_Unquote_Public_Static_Int32_Utf8String_IStore_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr2));
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace Il2CppUniJSON
                 {
                     // The offset is looked up on every access rather than cached.
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonString.__c__DisplayClass8_0.NativeFieldInfoPtr_w));
-                    IntPtr intPtr = *(IntPtr*)((void*)ptr);
+                    IntPtr intPtr = *(IntPtr*)ptr;
                     IStore result;
                     // A zero field pointer maps to null rather than to an empty wrapper.
                     if (intPtr == IntPtr.Zero)
@@ -376,7 +376,7 @@ namespace Il2CppUniJSON
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonString.__c__DisplayClass8_0.NativeFieldInfoPtr_writeCount));
-                    return *(int*)((void*)ptr);
+                    return *(int*)ptr;
                 }
                 set
                 {
@@ -436,7 +436,7 @@ namespace Il2CppUniJSON
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonString.__c__DisplayClass9_0.NativeFieldInfoPtr_w));
-                    IntPtr intPtr = *(IntPtr*)((void*)ptr);
+                    IntPtr intPtr = *(IntPtr*)ptr;
                     IStore result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -465,7 +465,7 @@ namespace Il2CppUniJSON
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonString.__c__DisplayClass9_0.NativeFieldInfoPtr_writeCount));
-                    return *(int*)((void*)ptr);
+                    return *(int*)ptr;
                 }
                 set
                 {
